@@ -39,7 +39,7 @@ namespace DialerClient
         protected override void RequestLoad()
         {
             // With EntityName this sends "get_callscripts$".
-            ServerConnection.Get().Send("get_" + EntityName() + "s$");
+            ServerConnection.get().Send("get_" + EntityName() + "s$");
         }
 
         protected override void AddItem(string[] text)

@@ -134,7 +134,7 @@ namespace DialerClient
 
             b.RunWorkerAsync();
                 
-            Sftp s = new Sftp("203.0.113.10", "upload_user");    
+            Sftp s = new Sftp(Settings.readString("uploadserver"), "upload_user");    
             s.Password = Security.Decrypt("", true);
             s.Connect(); 
 

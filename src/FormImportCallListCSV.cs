@@ -241,6 +241,27 @@ namespace DialerClient
         /// <summary>
         /// This returns the text after the last '.', or the whole path if it has no dot.
         /// </summary>
+        /// <summary>
+        /// Reads the file's first record, with the chosen delimiter, as the header. Index 0 is
+        /// "Not available", the "no column" entry that every "- 1" shift relies on.
+        /// </summary>
+        void CreateHeaders()
+        {
+            StreamReader read = new System.IO.StreamReader(textBoxFile.Text);
+            try
+            {
+                int num;
+                List<string> fields = new List<string>();
+                fields.Add("Not available");
+                fields.AddRange(Parser(read, out num));
+                header = fields.ToArray();
+            }
+            finally
+            {
+                read.Close();
+            }
+        }
+
         string GetExtension()
         {
             string[] extension = textBoxFile.Text.Split('.');
@@ -314,7 +335,7 @@ namespace DialerClient
                         {
                             // The restriction is 1, 2 or 3 depending on the radio button chosen,
                             // and 0 if none of the three is checked.
-                            restriction = (ncl.radioButtonUnigue.Checked ? 1 : 0) + (ncl.radioButtonUniguePerCallList.Checked ? 2 : 0) + (ncl.radioButtonUniguePerCampaign.Checked ? 3 : 0);
+                            restriction = CallListImport.Restriction(ncl);
                             // Restrictions 1 and 3 first ask the server for phones that already
                             // exist. The import then continues in InvalidPhones when the reply
                             // arrives. Restrictions 0 and 2 build the request at once with an
@@ -611,18 +632,7 @@ namespace DialerClient
                         {
                             invalidPhones = new HashSet<string>();
                         }
-                        string send = "import_calllist$";
-                        send += ncl.textBoxCallListName.Text + ";";
-                        send += ((Campaign)ncl.comboBoxCampaign.SelectedItem).Id + ";";
-                        // An empty external reference entry sends 0 in place of an id.
-                        if (ncl.comboBoxExternalReference.SelectedItem.ToString() != "")
-                        {
-                            send += ((CallPhoneExternalReference)ncl.comboBoxExternalReference.SelectedItem).Id + "$";
-                        }
-                        else
-                        {
-                            send += "0$";
-                        }
+                        string send = CallListImport.Header(ncl);
                         int totalSize;
                         // This first parse consumes the header line so that the loop starts on the
                         // first data row.
@@ -650,51 +660,7 @@ namespace DialerClient
                                             // item at index 3 reads parse[2].
                                             string phone = parse[(dataGridViewPhones.Rows[j].Cells[0] as DataGridViewComboBoxCell).Items.IndexOf(selected) - 1];
                                             phone = phone.Replace("-", "").Replace(" ", "");
-                                            if (phone != "")
-                                            {
-                                                long temppn;
-                                                // Only digit strings of 10 or 11 characters pass,
-                                                // after dashes and spaces are removed. For example,
-                                                // "555-123 4567" becomes "5551234567", which is 10
-                                                // digits and is accepted. A value with any other
-                                                // length, or with letters, goes to the error list
-                                                // and is not sent.
-                                                if (!long.TryParse(phone, out temppn) || phone.Length < 10 || phone.Length > 11)
-                                                {
-                                                    errors.Add("Invalid phone number: " + (comboBoxFirstName.SelectedIndex > 0 ? parse[comboBoxFirstName.SelectedIndex - 1] : "") + " - " + phone);
-                                                }
-                                                else
-                                                {
-                                                    // A 10-digit number gets a leading "1" so that both
-                                                    // accepted lengths end up as 11 digits. This step
-                                                    // must run before the duplicate check, otherwise
-                                                    // "5551234567" and "15551234567" would count as
-                                                    // different numbers.
-                                                    if (phone.Length == 10) phone = "1" + phone;
-                                                    if (restriction > 0)
-                                                    {
-                                                        // With a uniqueness restriction, the set is seeded
-                                                        // with the numbers the server returned, and each new
-                                                        // number is added to it. A number already in the
-                                                        // set, from the server or from an earlier row or
-                                                        // column, is reported as a duplicate and dropped.
-                                                        // Only that number is dropped; the row is still sent
-                                                        // if another number on it survives.
-                                                        if (invalidPhones.Add(phone))
-                                                        {
-                                                            phoneNumber += phone + ",";
-                                                        }
-                                                        else
-                                                        {
-                                                            errors.Add("Duplicated phone number: " + (comboBoxFirstName.SelectedIndex > 0 ? parse[comboBoxFirstName.SelectedIndex - 1] : "") + " - " + phone);
-                                                        }
-                                                    }
-                                                    else
-                                                    {
-                                                        phoneNumber += phone + ",";
-                                                    }
-                                                }
-                                            }
+                                            CallListImport.AddPhone(ref phoneNumber, phone, comboBoxFirstName.SelectedIndex > 0 ? parse[comboBoxFirstName.SelectedIndex - 1] : "", restriction, invalidPhones, errors);
                                         }
                                     }
                                     // A row is sent only if at least one phone number survived. A
@@ -702,22 +668,7 @@ namespace DialerClient
                                     // only error entries.
                                     if (phoneNumber.Length > 0)
                                     {
-                                        send += "record";
-                                        send += ";firstname=" + GetField(parse, 1);
-                                        send += ";lastname=" + GetField(parse, 3);
-                                        send += ";middlename=" + GetField(parse, 2);
-                                        send += ";title=" + GetField(parse, 9);
-                                        // This removes the trailing comma left by the accumulation
-                                        // loop. For example, "15551234567,15559876543," becomes
-                                        // "15551234567,15559876543".
-                                        send += ";phonenumber=" + phoneNumber.Substring(0, phoneNumber.Length - 1);
-                                        send += ";address=" + GetField(parse, 4);
-                                        send += ";address2=" + GetField(parse, 5);
-                                        send += ";city=" + GetField(parse, 6);
-                                        send += ";state=" + GetField(parse, 7);
-                                        send += ";zipcode=" + GetField(parse, 8);
-                                        send += ";externalreferenceid=" + GetField(parse, 10);
-                                        send += "$";
+                                        send += CallListImport.Record(phoneNumber, field => GetField(parse, field));
                                     }
                                 }
                                 else

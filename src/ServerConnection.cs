@@ -46,7 +46,7 @@ namespace DialerClient
             if (server == null)
             {
                 server = new ServerConnection();
-                server.Start("server.example", 3134);
+                server.Start(Settings.readString("dialerserver"), 3134);
             }
 
             return server;

@@ -1,0 +1,215 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace DialerClient.Tests
+{
+    /// <summary>
+    /// Starts the dialer stand-in and the program's main window on a UI thread of its own, once
+    /// for all tests, and lets a test act on the window as a user would.
+    /// </summary>
+    static class Ui
+    {
+        static Process server;
+        static readonly List<string> serverOutput = new List<string>();
+        static string root;
+        static bool started;
+
+        /// <summary>
+        /// Not a static constructor: the stand-in's output handler must be able to run while this
+        /// waits for it.
+        /// </summary>
+        static void EnsureStarted()
+        {
+            lock (serverOutput)
+            {
+                if (started)
+                    return;
+                started = true;
+            }
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            Environment.CurrentDirectory = dir;
+            root = dir;
+            while (!Directory.Exists(Path.Combine(root, "stubs")))
+                root = Path.GetDirectoryName(root.TrimEnd('/'));
+            StartServer();
+            ManualResetEvent shown = new ManualResetEvent(false);
+            Thread thread = null;
+            AppDomain.CurrentDomain.DomainUnload += (s, e) =>
+            {
+                StopServer();
+                FormMain.Get().BeginInvoke(new MethodInvoker(() => Application.Exit()));
+                thread.Join(10000);
+            };
+            thread = new Thread(() =>
+            {
+                FormMain.Get().Shown += (s, e) => shown.Set();
+                Application.Run(FormMain.Get());
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
+            thread.Start();
+            shown.WaitOne();
+        }
+
+        public static void StartServer()
+        {
+            string exe = Directory.GetFiles(Path.Combine(root, "stubs/DialerServer/bin"), "DialerServer.exe", SearchOption.AllDirectories).First();
+            server = new Process { StartInfo = new ProcessStartInfo("mono", exe) { UseShellExecute = false, RedirectStandardOutput = true } };
+            server.OutputDataReceived += (s, e) => { lock (serverOutput) { if (e.Data != null) serverOutput.Add(e.Data); } };
+            server.Start();
+            server.BeginOutputReadLine();
+            WaitServer("listening");
+        }
+
+        public static void StopServer()
+        {
+            if (!server.HasExited)
+            {
+                server.Kill();
+                server.WaitForExit();
+            }
+        }
+
+        /// <summary>
+        /// Waits until the stand-in has printed a line holding text, and returns that line.
+        /// </summary>
+        public static string WaitServer(string text, int seconds = 15)
+        {
+            string line = null;
+            try
+            {
+                Until(() => { lock (serverOutput) { line = serverOutput.LastOrDefault(l => l.Contains(text)); } return line != null; }, seconds);
+            }
+            catch (TimeoutException)
+            {
+                lock (serverOutput) { throw new TimeoutException("The stand-in did not print '" + text + "'; it printed:\n" + string.Join("\n", serverOutput)); }
+            }
+            return line;
+        }
+
+        public static void ClearServerOutput()
+        {
+            lock (serverOutput) { serverOutput.Clear(); }
+        }
+
+        public static FormMain Main
+        {
+            get
+            {
+                EnsureStarted();
+                return FormMain.Get();
+            }
+        }
+
+        public static T Run<T>(Func<T> f)
+        {
+            return (T)Main.Invoke(f);
+        }
+
+        public static void Run(Action a)
+        {
+            Main.Invoke(a);
+        }
+
+        /// <summary>
+        /// For actions that open a modal dialog: the call returns while the dialog is open.
+        /// </summary>
+        public static void Post(Action a)
+        {
+            Main.BeginInvoke(a);
+        }
+
+        public static void Until(Func<bool> condition, int seconds = 15, string what = "Condition")
+        {
+            DateTime end = DateTime.Now.AddSeconds(seconds);
+            while (!condition())
+            {
+                if (DateTime.Now > end)
+                    throw new TimeoutException(what + " not met in " + seconds + " s");
+                Thread.Sleep(100);
+            }
+        }
+
+        public static T Find<T>(int seconds = 15) where T : Form
+        {
+            T form = null;
+            Until(() => (form = Run(() => Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible))) != null, seconds);
+            return form;
+        }
+
+        /// <summary>
+        /// Waits for a message box, closes it and returns its text.
+        /// </summary>
+        public static string CloseMessageBox(int seconds = 15)
+        {
+            Form box = null;
+            Until(() => (box = Run(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible))) != null, seconds);
+            string text = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+            Run(() => box.Close());
+            Until(() => !Run(() => box.Visible));
+            return text;
+        }
+
+        public static bool MessageBoxOpen()
+        {
+            return Run(() => Application.OpenForms.Cast<Form>().Any(f => f.GetType().Name == "MessageBoxForm"));
+        }
+
+        public static T Field<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        }
+
+        public static void ClickMenu(string item)
+        {
+            Post(() => Field<ToolStripMenuItem>(Main, item).PerformClick());
+        }
+
+        public static string Status()
+        {
+            return Run(() => Field<ToolStripStatusLabel>(Main, "toolStripStatusLabelLogin").Text);
+        }
+
+        /// <summary>
+        /// Logs in through the Login menu and its dialog; the dialog stays open when the server
+        /// refuses.
+        /// </summary>
+        public static FormLogin Login(string user, string password)
+        {
+            if (Status() != "Offline")
+                Logoff();
+            ClickMenu("loginToolStripMenuItem");
+            FormLogin login = Find<FormLogin>();
+            Run(() =>
+            {
+                login.textBoxUsername.Text = user;
+                login.textBoxPassword.Text = password;
+            });
+            Post(() => login.buttonOk.PerformClick());
+            return login;
+        }
+
+        public static void LoginAcme()
+        {
+            if (Status() == "Online - acme")
+                return;
+            Login("acme", "acme123");
+            Until(() => Status() == "Online - acme");
+        }
+
+        public static void Logoff()
+        {
+            ClickMenu("loginToolStripMenuItem");
+            Until(() => Status() == "Offline");
+        }
+    }
+}
