@@ -428,7 +428,7 @@ namespace DialerClient
                         }
                     }
                 }
-                comboBoxType.SelectedIndex = 1;
+                comboBoxType.SelectedIndex = toSelect;
                 comboBoxType.Enabled = false;
             }
             else if(message[0] == "get_callscripts_campaign")

@@ -35,7 +35,7 @@ namespace DialerClient.Tests
                     return;
                 started = true;
             }
-            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            string dir = Path.GetDirectoryName(typeof(Ui).Assembly.Location);
             Environment.CurrentDirectory = dir;
             root = dir;
             while (!Directory.Exists(Path.Combine(root, "stubs")))
@@ -43,7 +43,7 @@ namespace DialerClient.Tests
             StartServer();
             ManualResetEvent shown = new ManualResetEvent(false);
             Thread thread = null;
-            AppDomain.CurrentDomain.DomainUnload += (s, e) =>
+            AppDomain.CurrentDomain.ProcessExit += (s, e) =>
             {
                 StopServer();
                 FormMain.Get().BeginInvoke(new MethodInvoker(() => Application.Exit()));
@@ -147,14 +147,18 @@ namespace DialerClient.Tests
         }
 
         /// <summary>
-        /// Waits for a message box, closes it and returns its text.
+        /// Waits for a message box, closes it, with the named button if one is given, and returns
+        /// its text.
         /// </summary>
-        public static string CloseMessageBox(int seconds = 15)
+        public static string CloseMessageBox(int seconds = 15, string button = null)
         {
             Form box = null;
-            Until(() => (box = Run(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible))) != null, seconds);
+            Until(() => (box = Run(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible))) != null, seconds, "A message box");
             string text = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
-            Run(() => box.Close());
+            if (button == null)
+                Run(() => box.Close());
+            else
+                Run(() => Field<Button[]>(box, "buttons").First(b => b != null && b.Text.Replace("&", "") == button).PerformClick());
             Until(() => !Run(() => box.Visible));
             return text;
         }
@@ -166,7 +170,50 @@ namespace DialerClient.Tests
 
         public static T Field<T>(object o, string name)
         {
-            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+            Type type = o.GetType();
+            while (type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance) == null)
+                type = type.BaseType;
+            return (T)type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        }
+
+        public static void Click(Form form, string button)
+        {
+            Post(() => Field<Button>(form, button).PerformClick());
+        }
+
+        /// <summary>
+        /// Opens a list window afresh from its menu and waits for the server's list to arrive.
+        /// </summary>
+        public static T OpenList<T>(string menu, string request) where T : Form
+        {
+            LoginAcme();
+            foreach (T old in Run(() => Application.OpenForms.OfType<T>().ToArray()))
+                Run(() => old.Close());
+            ClearServerOutput();
+            ClickMenu(menu);
+            T list = Find<T>();
+            WaitServer("[acme] " + request);
+            Thread.Sleep(1500);
+            return list;
+        }
+
+        /// <summary>
+        /// The grid's rows, each as its cells' values by column name.
+        /// </summary>
+        public static List<Dictionary<string, string>> Rows(Form form, string grid = "dataGridViewList")
+        {
+            return Run(() => Field<DataGridView>(form, grid).Rows.Cast<DataGridViewRow>()
+                .Select(r => r.Cells.Cast<DataGridViewCell>().ToDictionary(c => c.OwningColumn.Name, c => Convert.ToString(c.Value))).ToList());
+        }
+
+        public static void Select(Form form, string column, string value, string grid = "dataGridViewList")
+        {
+            Run(() =>
+            {
+                DataGridView view = Field<DataGridView>(form, grid);
+                view.ClearSelection();
+                view.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[column].Value) == value).Selected = true;
+            });
         }
 
         public static void ClickMenu(string item)

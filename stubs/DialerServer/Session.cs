@@ -81,8 +81,36 @@ namespace DialerServer
                 Send(m[0] + "$error$Please log in first.");
                 return true;
             }
+            if (HandleEntity(m))
+                return true;
             switch (m[0])
             {
+                case "get_callscripts_campaign":
+                    lock (store.Lock)
+                    {
+                        Send(m[0] + string.Concat(store.Of("callscript", ClientId).Select(r => "$" + Entities.Render(store, "callscript", r))));
+                    }
+                    break;
+                case "get_campaigntypes_campaign":
+                    Send(m[0] + string.Concat(store.Seeded("campaigntype").Select(t => "$id=" + t[0] + ";name=" + t[1] + ";description=" + t[2])));
+                    break;
+                case "get_receivephones":
+                    Send(m[0] + string.Concat(store.Seeded("receivephone").Where(p => p[0] == ClientId.ToString())
+                        .Select(p => "$id=" + p[1] + ";phonename=" + p[2] + ";phonenumber=" + p[3])));
+                    break;
+                case "test_callscript":
+                    lock (store.Lock)
+                    {
+                        Record script = store.Find("callscript", ClientId, m[1]);
+                        if (script == null)
+                        {
+                            Send(m[0] + "$error$No such call script.");
+                            break;
+                        }
+                        Console.WriteLine("TEST CALL of call script " + script.Id + " (" + script["name"] + ") to " + m[2]);
+                        Send(m[0] + "$" + script.Id + "$Test call of '" + script["name"] + "' placed to " + m[2] + ".");
+                    }
+                    break;
                 case "report_bug":
                     Console.WriteLine("BUG REPORT from " + Username + ": " + string.Join("$", m.Skip(1)));
                     Send("report_bug$received");
@@ -90,6 +118,48 @@ namespace DialerServer
                 default:
                     Console.WriteLine("unhandled request: " + m[0]);
                     break;
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// get_&lt;entity&gt;s, add_&lt;entity&gt;, edit_&lt;entity&gt; and delete_&lt;entity&gt; of the
+        /// list windows, on the logged-in client's items only.
+        /// </summary>
+        private bool HandleEntity(string[] m)
+        {
+            string entity = Entities.Names.FirstOrDefault(e => new[] { "get_" + e + "s", "add_" + e, "edit_" + e, "delete_" + e }.Contains(m[0]));
+            if (entity == null)
+                return false;
+            lock (store.Lock)
+            {
+                if (m[0] == "get_" + entity + "s")
+                {
+                    Send(m[0] + string.Concat(store.Of(entity, ClientId).Select(r => "$" + Entities.Render(store, entity, r))));
+                }
+                else if (m[0] == "add_" + entity)
+                {
+                    Record r = store.Add(entity, ClientId, m[1]);
+                    if (entity == "campaign")
+                        r["campaignstatus_id"] = "6";
+                    Send(m[0] + "$" + r.Id);
+                }
+                else
+                {
+                    Record r = store.Find(entity, ClientId, m[1]);
+                    if (r == null)
+                        Send(m[0] + "$error$No such " + entity + ".");
+                    else if (m[0] == "edit_" + entity)
+                    {
+                        r.Set(m[2]);
+                        Send(m[0] + "$" + r.Id);
+                    }
+                    else
+                    {
+                        store.Items(entity).Remove(r);
+                        Send(m[0] + "$" + r.Id);
+                    }
+                }
             }
             return true;
         }

@@ -6,13 +6,48 @@ using System.Linq;
 namespace DialerServer
 {
     /// <summary>
-    /// The stand-in's state: the seeded records, read from the data file, and what clients add.
-    /// Every access locks the store.
+    /// One stored item of a client: its fields as the client sent them, "key=value" pairs.
+    /// </summary>
+    class Record
+    {
+        public int Id;
+        public int ClientId;
+        public Dictionary<string, string> Fields = new Dictionary<string, string>();
+        /// <summary>
+        /// The parts that are not "key=value", in order (a message's steps).
+        /// </summary>
+        public List<string> Parts = new List<string>();
+        public DateTime Created = DateTime.Now;
+        public DateTime Updated = DateTime.Now;
+
+        public string this[string key]
+        {
+            get { string v; return Fields.TryGetValue(key, out v) ? v : "null"; }
+            set { Fields[key] = value; }
+        }
+
+        /// <summary>
+        /// Takes the fields of "key=value;key=value"; a value is all that follows the first '='.
+        /// </summary>
+        public void Set(string fields)
+        {
+            foreach (string pair in fields.Split(';').Where(p => p.Contains('=')))
+                Fields[pair.Substring(0, pair.IndexOf('='))] = pair.Substring(pair.IndexOf('=') + 1);
+            Parts = fields.Split(';').Where(p => !p.Contains('=')).ToList();
+            Updated = DateTime.Now;
+        }
+    }
+
+    /// <summary>
+    /// The stand-in's state: the seeded records, read from the data file, and the items clients
+    /// store, by entity name. Every access locks the store.
     /// </summary>
     class Store
     {
         public readonly object Lock = new object();
         public readonly List<string[]> Seed = new List<string[]>();
+        private readonly Dictionary<string, List<Record>> items = new Dictionary<string, List<Record>>();
+        private int lastId;
 
         public Store(string file)
         {
@@ -29,6 +64,35 @@ namespace DialerServer
         public IEnumerable<string[]> Seeded(string kind)
         {
             return Seed.Where(r => r[0] == kind).Select(r => r.Skip(1).ToArray());
+        }
+
+        public List<Record> Items(string entity)
+        {
+            List<Record> list;
+            if (!items.TryGetValue(entity, out list))
+                items[entity] = list = new List<Record>();
+            return list;
+        }
+
+        /// <summary>
+        /// The client's items of an entity, in the order they were added.
+        /// </summary>
+        public IEnumerable<Record> Of(string entity, int clientId)
+        {
+            return Items(entity).Where(r => r.ClientId == clientId);
+        }
+
+        public Record Find(string entity, int clientId, string id)
+        {
+            return Of(entity, clientId).FirstOrDefault(r => r.Id.ToString() == id);
+        }
+
+        public Record Add(string entity, int clientId, string fields)
+        {
+            Record record = new Record { Id = ++lastId, ClientId = clientId };
+            record.Set(fields);
+            Items(entity).Add(record);
+            return record;
         }
     }
 }
