@@ -17,7 +17,7 @@ namespace DialerClient
         private void FormChangeLog_Load(object sender, EventArgs e)
         {
             Settings.UpdateToolTip(toolTipHint);
-            string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "changelog.txt");
+            string file = Path.Combine(Path.GetDirectoryName(typeof(FormChangeLog).Assembly.Location), "changelog.txt");
             textBoxChangeLog.Text = File.Exists(file) ? File.ReadAllText(file) : "The change log is not available.";
             textBoxChangeLog.Select(0, 0);
         }

@@ -20,6 +20,7 @@ namespace DialerClient.Tests
     {
         static Process server;
         static readonly List<string> serverOutput = new List<string>();
+        public static string Root { get { return root; } }
         static string root;
         static bool started;
 

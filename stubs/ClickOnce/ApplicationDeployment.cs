@@ -14,7 +14,7 @@ namespace System.Deployment.Application
 
         public Version CurrentVersion
         {
-            get { return Assembly.GetEntryAssembly().GetName().Version; }
+            get { return typeof(ApplicationDeployment).Assembly.GetName().Version; }
         }
     }
 }

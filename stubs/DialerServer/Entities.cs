@@ -17,6 +17,20 @@ namespace DialerServer
         /// </summary>
         public static readonly TimeSpan ScriptCheck = TimeSpan.FromSeconds(5);
 
+        static readonly string[] stepTypes = { "", "Field text to speech", "Text to speech", "Sound file", "Recorded with phone", "Recorded directly" };
+
+        /// <summary>
+        /// A message's steps as its detail dialog reads them: "$typeId;type name;detail;detail2"
+        /// each, in order. The steps were sent as the count, then type, detail and detail2 of each.
+        /// </summary>
+        public static string Steps(Record message)
+        {
+            string steps = "";
+            for (int i = 1; i + 2 < message.Parts.Count; i += 3)
+                steps += "$" + message.Parts[i] + ";" + stepTypes[int.Parse(message.Parts[i])] + ";" + message.Parts[i + 1] + ";" + message.Parts[i + 2];
+            return steps;
+        }
+
         static string Stamp(DateTime d)
         {
             return d.ToString("yyyy-MM-dd HH:mm:ss");

@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Net.Sockets;
 using System.Text;
+using System.Threading;
 using DialerClient;
 
 namespace DialerServer
@@ -110,6 +111,20 @@ namespace DialerServer
                         Console.WriteLine("TEST CALL of call script " + script.Id + " (" + script["name"] + ") to " + m[2]);
                         Send(m[0] + "$" + script.Id + "$Test call of '" + script["name"] + "' placed to " + m[2] + ".");
                     }
+                    break;
+                case "get_message_detail":
+                    lock (store.Lock)
+                    {
+                        Record message = store.Find("message", ClientId, m[1]);
+                        Send(m[0] + (message == null ? "" : Entities.Steps(message)));
+                    }
+                    break;
+                case "record_callscript":
+                    // Stands in for the call that records a message with the phone: the
+                    // recording is reported finished a little later.
+                    Console.WriteLine("RECORDING CALL to " + m[2] + " into " + m[3]);
+                    string file = m[3];
+                    new Thread(() => { Thread.Sleep(2000); Send("recording_status$finished$1$" + file); }) { IsBackground = true }.Start();
                     break;
                 case "report_bug":
                     Console.WriteLine("BUG REPORT from " + Username + ": " + string.Join("$", m.Skip(1)));
