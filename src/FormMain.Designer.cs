@@ -95,7 +95,6 @@ namespace DialerClient
             // 
             // importCallListToolStripMenuItem
             // 
-            this.importCallListToolStripMenuItem.Enabled = false;
             this.importCallListToolStripMenuItem.Name = "importCallListToolStripMenuItem";
             this.importCallListToolStripMenuItem.Size = new System.Drawing.Size(173, 22);
             this.importCallListToolStripMenuItem.Text = "Import call list DB";

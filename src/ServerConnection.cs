@@ -1,5 +1,5 @@
 using DialerClient.Properties;
-using MySql.Data.MySqlClient;
+using MySqlConnector;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

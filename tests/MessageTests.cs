@@ -37,10 +37,9 @@ namespace DialerClient.Tests
 
             Ui.Run(() => Ui.Field<Button>(detail, "buttonAddFieldTextToSpeech").PerformClick());
             Ui.Run(() => { Ui.Field<TextBox>(detail, "textBoxTextToSpeech").Text = "Hello there"; Ui.Field<Button>(detail, "buttonAddTextToSpeech").PerformClick(); });
-            // What Browse does once a file is chosen in its dialog.
             string sound = Path.GetTempFileName();
             File.WriteAllText(sound, "RIFF sound");
-            Ui.Run(() => { Ui.Field<TextBox>(detail, "textBoxFile").Text = sound; Ui.Field<Button>(detail, "buttonAddSoundFile").Enabled = true; });
+            Ui.ChooseFile(detail, "buttonBrowse", "openFileDialogSound", sound);
             Ui.Run(() => Ui.Field<Button>(detail, "buttonAddSoundFile").PerformClick());
 
             Ui.Run(() => Ui.Field<MaskedTextBox>(detail, "maskedTextBoxPhoneNumber").Text = "555123456");

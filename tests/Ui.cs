@@ -172,9 +172,9 @@ namespace DialerClient.Tests
         public static T Field<T>(object o, string name)
         {
             Type type = o.GetType();
-            while (type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance) == null)
+            while (type.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance) == null)
                 type = type.BaseType;
-            return (T)type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+            return (T)type.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
         }
 
         public static void Click(Form form, string button)
@@ -203,8 +203,58 @@ namespace DialerClient.Tests
         /// </summary>
         public static List<Dictionary<string, string>> Rows(Form form, string grid = "dataGridViewList")
         {
-            return Run(() => Field<DataGridView>(form, grid).Rows.Cast<DataGridViewRow>()
+            return Run(() => Field<DataGridView>(form, grid).Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow)
                 .Select(r => r.Cells.Cast<DataGridViewCell>().ToDictionary(c => c.OwningColumn.Name, c => Convert.ToString(c.Value))).ToList());
+        }
+
+        /// <summary>
+        /// Clicks the form's browse button and picks the file in its open file dialog.
+        /// </summary>
+        public static void ChooseFile(Form form, string browseButton, string dialogField, string path)
+        {
+            FileDialog dialog = Field<FileDialog>(form, dialogField);
+            Click(form, browseButton);
+            Form dialogForm = null;
+            Until(() => (dialogForm = Run(() => Field<Form>(dialog, "form"))) != null && Run(() => dialogForm.Visible), 15, "The file dialog");
+            Run(() =>
+            {
+                Field<ComboBox>(dialog, "fileNameComboBox").Text = path;
+                Field<Button>(dialog, "openSaveButton").PerformClick();
+            });
+            Until(() => !Run(() => dialogForm.Visible));
+        }
+
+        /// <summary>
+        /// Adds a campaign through the Campaigns window and returns its id.
+        /// </summary>
+        public static string AddCampaign(string name)
+        {
+            FormCampaignList list = OpenList<FormCampaignList>("campaignsToolStripMenuItem", "get_campaigns$");
+            Click(list, "buttonAdd");
+            FormCampaignDetail detail = Find<FormCampaignDetail>();
+            Until(() => Run(() => detail.comboBoxType.Items.Count) > 0);
+            Run(() => { detail.textBoxName.Text = name; detail.maskedTextBoxCallerId.Text = "5551234567"; detail.maskedTextBoxLinkBack.Text = "5559876543"; });
+            Click(detail, "buttonOk");
+            Until(() => !Run(() => detail.Visible));
+            string id = Rows(list).Last()["ColumnId"];
+            Run(() => list.Close());
+            return id;
+        }
+
+        /// <summary>
+        /// Fills the new call list dialog of an import and confirms it.
+        /// </summary>
+        public static void NewCallList(string name, string campaign, string restriction)
+        {
+            FormNewCallList ncl = Find<FormNewCallList>();
+            Until(() => Run(() => ncl.comboBoxCampaign.Items.Cast<object>().Any(c => c.ToString() == campaign)));
+            Run(() =>
+            {
+                ncl.textBoxCallListName.Text = name;
+                ncl.comboBoxCampaign.SelectedItem = ncl.comboBoxCampaign.Items.Cast<object>().First(c => c.ToString() == campaign);
+                Field<RadioButton>(ncl, restriction).Checked = true;
+            });
+            Click(ncl, "buttonOK");
         }
 
         public static void Select(Form form, string column, string value, string grid = "dataGridViewList")

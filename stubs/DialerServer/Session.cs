@@ -112,6 +112,26 @@ namespace DialerServer
                         Send(m[0] + "$" + script.Id + "$Test call of '" + script["name"] + "' placed to " + m[2] + ".");
                     }
                     break;
+                case "get_campaigns_import_client":
+                    lock (store.Lock)
+                    {
+                        Send(m[0] + string.Concat(store.Of("campaign", ClientId).Select(c => "$" + c.Id + ";" + c["name"])));
+                    }
+                    break;
+                case "get_externalreferences_import_client":
+                    Send(m[0] + string.Concat(store.Seeded("externalreference").Select(r => "$" + r[0] + ";" + r[1])));
+                    break;
+                case "get_invalid_phones":
+                    lock (store.Lock)
+                    {
+                        // 1: every phone of the client's lists; 3: those of one campaign's lists.
+                        var lists = store.Of("calllist", ClientId).Where(l => m[1] == "1" || l["campaign_id"] == m[2]).Select(l => l.Id.ToString()).ToList();
+                        Send(m[0] + string.Concat(store.Items("phone").Where(p => lists.Contains(p["calllist_id"])).Select(p => "$" + p["phonenumber"]).Distinct()));
+                    }
+                    break;
+                case "import_calllist":
+                    ImportCallList(m);
+                    break;
                 case "get_message_detail":
                     lock (store.Lock)
                     {
@@ -177,6 +197,38 @@ namespace DialerServer
                 }
             }
             return true;
+        }
+
+        /// <summary>
+        /// import_calllist$&lt;name&gt;;&lt;campaignId&gt;;&lt;externalReferenceId&gt;$record;key=value…$…:
+        /// a new usable call list of priority 1 under the campaign, one phone a number.
+        /// </summary>
+        private void ImportCallList(string[] m)
+        {
+            string[] head = m[1].Split(';');
+            lock (store.Lock)
+            {
+                if (store.Find("campaign", ClientId, head[1]) == null)
+                {
+                    Send(m[0] + "$error$No such campaign.");
+                    return;
+                }
+                Record list = store.Add("calllist", ClientId, "name=" + head[0] + ";campaign_id=" + head[1] + ";externalreference_id=" + head[2] + ";priority=1;callliststatus_id=1");
+                foreach (string record in m.Skip(2).Where(r => r.StartsWith("record")))
+                {
+                    Record fields = new Record();
+                    fields.Set(record);
+                    foreach (string number in fields["phonenumber"].Split(','))
+                    {
+                        Record phone = store.Add("phone", ClientId, record);
+                        phone["phonenumber"] = number;
+                        phone["calllist_id"] = list.Id.ToString();
+                        phone["called"] = "0";
+                    }
+                }
+                Console.WriteLine("IMPORTED call list " + list.Id + " (" + head[0] + ") with " + store.Items("phone").Count(p => p["calllist_id"] == list.Id.ToString()) + " numbers");
+                Send(m[0] + "$" + list.Id);
+            }
         }
 
         private void Login(string[] m)
