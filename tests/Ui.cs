@@ -257,6 +257,22 @@ namespace DialerClient.Tests
             Click(ncl, "buttonOK");
         }
 
+        /// <summary>
+        /// Imports a CSV call list, with no restriction, through the CSV import window.
+        /// </summary>
+        public static void ImportCsv(string campaign, string list, string csv)
+        {
+            string file = Path.Combine(Path.GetTempPath(), list.Replace(' ', '_') + ".csv");
+            File.WriteAllText(file, csv);
+            ClickMenu("importCallListCSVToolStripMenuItem");
+            FormImportCallListCSV import = Find<FormImportCallListCSV>();
+            ChooseFile(import, "buttonBrowse", "openFileDialogCSV", file);
+            Click(import, "buttonImport");
+            NewCallList(list, campaign, "radioButtonNoRestriction");
+            Assert.Equal("No errors found.", CloseMessageBox(30));
+            Run(() => import.Close());
+        }
+
         public static void Select(Form form, string column, string value, string grid = "dataGridViewList")
         {
             Run(() =>

@@ -53,7 +53,7 @@ namespace DialerServer
                 case "calllist":
                     Record campaign = store.Find("campaign", r.ClientId, r["campaign_id"]);
                     int numbers = store.Items("phone").Count(p => p["calllist_id"] == r.Id.ToString());
-                    int called = store.Items("phone").Count(p => p["calllist_id"] == r.Id.ToString() && p["called"] == "1");
+                    int called = store.Items("phone").Count(p => p["calllist_id"] == r.Id.ToString() && p["state"] != "0");
                     return "id=" + r.Id + ";name=" + r["name"] + ";callliststatus_id=" + r["callliststatus_id"] +
                         ";callliststatus_name=" + (r["callliststatus_id"] == "1" ? "Usable" : "Unusable") + ";campaign_id=" + r["campaign_id"] +
                         ";campaign_name=" + (campaign == null ? "null" : campaign["name"]) + ";priority=" + r["priority"] +

@@ -56,6 +56,7 @@ namespace DialerServer
             }
             finally
             {
+                lock (store.Lock) { store.Sessions.Remove(this); }
                 client.Close();
                 Console.WriteLine("[" + (Username ?? "-") + "] disconnected");
             }
@@ -131,6 +132,17 @@ namespace DialerServer
                     break;
                 case "import_calllist":
                     ImportCallList(m);
+                    break;
+                case "set_campaignstatus":
+                case "get_connected_agents":
+                case "get_current_calls":
+                case "get_day_status":
+                case "get_calllist_detail":
+                case "get_campaign_status_id":
+                case "update_campaign_callratio":
+                case "update_calllist_status":
+                case "monitor_call":
+                    LiveMonitoring(m);
                     break;
                 case "get_message_detail":
                     lock (store.Lock)
@@ -223,11 +235,78 @@ namespace DialerServer
                         Record phone = store.Add("phone", ClientId, record);
                         phone["phonenumber"] = number;
                         phone["calllist_id"] = list.Id.ToString();
-                        phone["called"] = "0";
+                        phone["state"] = "0";
                     }
                 }
                 Console.WriteLine("IMPORTED call list " + list.Id + " (" + head[0] + ") with " + store.Items("phone").Count(p => p["calllist_id"] == list.Id.ToString()) + " numbers");
                 Send(m[0] + "$" + list.Id);
+            }
+        }
+
+        /// <summary>
+        /// The live monitoring requests; m[1] is the campaign id, or the call list or call id.
+        /// </summary>
+        private void LiveMonitoring(string[] m)
+        {
+            lock (store.Lock)
+            {
+                Record campaign = store.Find("campaign", ClientId, m[1]);
+                if (m[0] == "update_calllist_status")
+                {
+                    Record list = store.Find("calllist", ClientId, m[1]);
+                    if (list != null)
+                        list["callliststatus_id"] = m[2];
+                    Send(m[0] + "$" + m[1]);
+                    return;
+                }
+                if (m[0] == "monitor_call")
+                {
+                    Console.WriteLine("MONITOR call " + m[1] + " from " + (m[2] == "1" ? "registered phone " : "number ") + m[3]);
+                    return;
+                }
+                if (campaign == null)
+                {
+                    Send(m[0] + "$error$No such campaign.");
+                    return;
+                }
+                string id = campaign.Id.ToString();
+                var lists = store.Of("calllist", ClientId).Where(l => l["campaign_id"] == id).ToList();
+                var phones = store.Items("phone").Where(p => lists.Any(l => l.Id.ToString() == p["calllist_id"])).ToList();
+                switch (m[0])
+                {
+                    case "set_campaignstatus":
+                        string status = m[2] == "1" ? "3" : "6";
+                        bool start = status == "3" && campaign["campaignstatus_id"] != "3";
+                        campaign["campaignstatus_id"] = status;
+                        store.Push(ClientId, "update_campaign_status$" + id + "$" + status);
+                        if (start)
+                            new Thread(new Dialer(store, campaign).Run) { IsBackground = true }.Start();
+                        break;
+                    case "get_connected_agents":
+                        Send(m[0] + (campaign["campaignstatus_id"] != "3" ? "" : string.Concat(store.Seeded("agent").Where(a => a[0] == ClientId.ToString())
+                            .Take(int.Parse(campaign["agentcount"])).Select(a => "$campaign_id=" + id + ";name=" + a[2] + ";phonenumber=" + a[4] + ";status=Available"))));
+                        break;
+                    case "get_current_calls":
+                        Send(m[0] + string.Concat(store.Calls.Values.Where(c => c[0] == id).Select(c => "$campaign_id=" + c[0] + ";phonenumber=" + c[1] + ";status=" + c[2] + ";id=" + c[3])));
+                        break;
+                    case "get_day_status":
+                        int available = phones.Count(p => p["state"] == "0" && lists.Single(l => l.Id.ToString() == p["calllist_id"])["callliststatus_id"] == "1");
+                        Send(m[0] + "$" + id + "$" + phones.Count(p => p["state"] != "0") + "$" + available);
+                        break;
+                    case "get_calllist_detail":
+                        Send(m[0] + "$" + id + string.Concat(lists.Select(l => "$" + l.Id + ";" + l["name"] +
+                            string.Concat(new[] { "0", "1", "2", "3", "4", "5" }.Select(state => ";" + phones.Count(p => p["calllist_id"] == l.Id.ToString() && p["state"] == state))))));
+                        break;
+                    case "get_campaign_status_id":
+                        Send(m[0] + "$" + id + "$" + campaign["campaignstatus_id"]);
+                        break;
+                    case "update_campaign_callratio":
+                        campaign["callratio"] = m[2];
+                        campaign["agentcount"] = m[3];
+                        Console.WriteLine("CALL RATIO of campaign " + id + ": " + m[2] + " with " + m[3] + " agents");
+                        Send(m[0] + "$" + id);
+                        break;
+                }
             }
         }
 
@@ -245,6 +324,7 @@ namespace DialerServer
             }
             ClientId = int.Parse(login[0]);
             Username = login[1];
+            lock (store.Lock) { store.Sessions.Add(this); }
             Send("login$1$" + ClientId);
         }
     }

@@ -48,6 +48,22 @@ namespace DialerServer
         public readonly List<string[]> Seed = new List<string[]>();
         private readonly Dictionary<string, List<Record>> items = new Dictionary<string, List<Record>>();
         private int lastId;
+        public readonly List<Session> Sessions = new List<Session>();
+        /// <summary>
+        /// Calls in progress by call id: campaign id, number, status, call id.
+        /// </summary>
+        public readonly Dictionary<int, string[]> Calls = new Dictionary<int, string[]>();
+
+        /// <summary>
+        /// Sends a message to every session of the client.
+        /// </summary>
+        public void Push(int clientId, string message)
+        {
+            Session[] sessions;
+            lock (Lock) { sessions = Sessions.Where(s => s.ClientId == clientId).ToArray(); }
+            foreach (Session s in sessions)
+                s.Send(message);
+        }
 
         public Store(string file)
         {
