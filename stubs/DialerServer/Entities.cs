@@ -10,7 +10,7 @@ namespace DialerServer
     {
         public static readonly string[] Names = { "campaign", "calllist", "callscript", "clientdnc", "message" };
 
-        static readonly string[] campaignStatuses = { "", "Ready", "Waiting start date", "Ongoing", "Pending script", "Finished", "Stopped" };
+        public static readonly string[] CampaignStatuses = { "", "Ready", "Waiting start date", "Ongoing", "Pending script", "Finished", "Stopped" };
 
         /// <summary>
         /// A call script is Pending when saved and Valid a few seconds later.
@@ -44,7 +44,7 @@ namespace DialerServer
                     string[] type = store.Seeded("campaigntype").FirstOrDefault(t => t[0] == r["campaigntype_id"]);
                     Record script = store.Find("callscript", r.ClientId, r["callscript_id"]);
                     int status = int.Parse(r["campaignstatus_id"]);
-                    return "id=" + r.Id + ";name=" + r["name"] + ";campaignstatus_id=" + status + ";campaignstatus_name=" + campaignStatuses[status] +
+                    return "id=" + r.Id + ";name=" + r["name"] + ";campaignstatus_id=" + status + ";campaignstatus_name=" + CampaignStatuses[status] +
                         ";campaigntype_id=" + r["campaigntype_id"] + ";campaigntype_name=" + (type == null ? "null" : type[1]) +
                         ";callscript_id=" + r["callscript_id"] + ";callscript_name=" + (script == null ? "null" : script["name"]) +
                         ";callerid=" + r["callerid"] + ";callratio=" + r["callratio"] + ";begindate=" + r["begindate"] + ";enddate=" + r["enddate"] +

@@ -144,6 +144,28 @@ namespace DialerServer
                 case "monitor_call":
                     LiveMonitoring(m);
                     break;
+                case "get_agents":
+                    Send(m[0] + string.Concat(store.Seeded("agent").Where(a => a[0] == ClientId.ToString()).Select(a => "$id=" + a[1] + ";name=" + a[2] + ";username=" + a[3])));
+                    break;
+                case "get_results":
+                    Send(m[0] + string.Concat(store.Seeded("result").Select(r => "$id=" + r[0] + ";name=" + r[1] + ";description=" + r[2])));
+                    break;
+                case "get_campaigns_calllogreport":
+                    lock (store.Lock)
+                    {
+                        Send(m[0] + string.Concat(store.Of("campaign", ClientId).Select(c => "$campaign_id=" + c.Id + ";campaign_name=" + c["name"] +
+                            ";callednumbers=" + store.Of("calllog", ClientId).Count(l => l["campaign_id"] == c.Id.ToString()))));
+                    }
+                    break;
+                case "get_calllogreport":
+                    lock (store.Lock) { Send(Reports.CallLog(store, ClientId, m)); }
+                    break;
+                case "get_billing_report_by_calllist":
+                    lock (store.Lock) { Send(Reports.Billing(store, ClientId, m)); }
+                    break;
+                case "get_campaignresultsreport":
+                    lock (store.Lock) { Send(Reports.CampaignResults(store, ClientId, m)); }
+                    break;
                 case "get_message_detail":
                     lock (store.Lock)
                     {
