@@ -34,6 +34,7 @@ namespace DialerClient.Tests
             Ui.ClickMenu("importCallListCSVToolStripMenuItem");
             FormImportCallListCSV import = Ui.Find<FormImportCallListCSV>();
             Ui.ChooseFile(import, "buttonBrowse", "openFileDialogCSV", file);
+            Ui.Run(() => Ui.Field<Button>(import, "buttonMapping").PerformClick());
             Assert.Equal(2, Ui.Rows(import, "dataGridViewPhones").Count);
 
             Ui.Run(() => Ui.Field<ComboBox>(import, "comboBoxDelimiter").SelectedIndex = 3);

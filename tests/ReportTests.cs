@@ -65,8 +65,9 @@ namespace DialerClient.Tests
             Ui.ChooseFile(report, "buttonExport", "saveFileDialogExport", file);
             Assert.StartsWith("Report saved to", Ui.CloseMessageBox());
             var rows = Ui.Rows(report, grid);
-            string[] lines = File.ReadAllLines(file);
-            Assert.Equal(rows.Count + 1, lines.Length);
+            // The report closes the file once its message box is gone.
+            string[] lines = null;
+            Ui.Until(() => (lines = File.ReadAllLines(file)).Length == rows.Count + 1);
             for (int i = 0; i < rows.Count; i++)
                 Assert.Equal(string.Join(",", rows[i].Values.Take(1).Concat(rows[i].Values.Skip(1).Select(v => v.Replace(",", "")))), lines[i + 1]);
         }

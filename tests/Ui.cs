@@ -47,7 +47,15 @@ namespace DialerClient.Tests
             AppDomain.CurrentDomain.ProcessExit += (s, e) =>
             {
                 StopServer();
-                FormMain.Get().BeginInvoke(new MethodInvoker(() => Application.Exit()));
+                // Closed dialogs keep their owner until disposed; Mono's finalizer would remove
+                // them from it at shutdown, when drawing no longer works.
+                FormMain.Get().Invoke(new MethodInvoker(() =>
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
+                        foreach (Form owned in form.OwnedForms)
+                            owned.Dispose();
+                    Application.Exit();
+                }));
                 thread.Join(10000);
             };
             thread = new Thread(() =>
