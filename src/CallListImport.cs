@@ -19,6 +19,23 @@ namespace DialerClient
         }
 
         /// <summary>
+        /// Restrictions 1 and 3 first ask the server for the phones that already exist; the
+        /// import goes on when the reply arrives. False when nothing was asked.
+        /// </summary>
+        public static bool RequestInvalidPhones(FormNewCallList ncl, int restriction)
+        {
+            if (restriction == 1)
+            {
+                ServerConnection.get().Send("get_invalid_phones$" + restriction);
+            }
+            else if (restriction == 3)
+            {
+                ServerConnection.get().Send("get_invalid_phones$" + restriction + "$" + ((Campaign)ncl.comboBoxCampaign.SelectedItem).Id);
+            }
+            return restriction == 1 || restriction == 3;
+        }
+
+        /// <summary>
         /// "import_calllist$&lt;name&gt;;&lt;campaignId&gt;;&lt;externalReferenceId&gt;$".
         /// </summary>
         public static string Header(FormNewCallList ncl)

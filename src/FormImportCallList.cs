@@ -114,15 +114,7 @@ namespace DialerClient
                 return;
             }
             restriction = CallListImport.Restriction(ncl);
-            if (restriction == 1)
-            {
-                ServerConnection.get().Send("get_invalid_phones$" + restriction);
-            }
-            else if (restriction == 3)
-            {
-                ServerConnection.get().Send("get_invalid_phones$" + restriction + "$" + ((Campaign)ncl.comboBoxCampaign.SelectedItem).Id);
-            }
-            else
+            if (!CallListImport.RequestInvalidPhones(ncl, restriction))
             {
                 CreateImportCallListRequest(new HashSet<string>());
             }

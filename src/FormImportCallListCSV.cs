@@ -340,15 +340,7 @@ namespace DialerClient
                             // exist. The import then continues in InvalidPhones when the reply
                             // arrives. Restrictions 0 and 2 build the request at once with an
                             // empty set.
-                            if (restriction == 1)
-                            {
-                                ServerConnection.get().Send("get_invalid_phones$" + restriction);
-                            }
-                            else if (restriction == 3)
-                            {
-                                ServerConnection.get().Send("get_invalid_phones$" + restriction + "$" + ((Campaign)ncl.comboBoxCampaign.SelectedItem).Id);
-                            }
-                            else
+                            if (!CallListImport.RequestInvalidPhones(ncl, restriction))
                             {
                                 CreateImportCallListRequest(null, restriction);
                             }

@@ -93,6 +93,36 @@ namespace DialerClient.Tests
         }
 
         [Fact]
+        public void ImportedCallListIsEditedAndDeleted()
+        {
+            Ui.AddCampaign("Lists");
+            Ui.ImportCsv("Lists", "Edited list", "First Name,Last Name,Phone,Id\nA,B,5558010001,G1\nC,D,5558010002,G2\n");
+            FormCallListList list = Ui.OpenList<FormCallListList>("callListToolStripMenuItem", "get_calllists$");
+            var row = Ui.Rows(list).Single(r => r["ColumnName"] == "Edited list");
+            Assert.Equal("2", row["ColumnNumbers"]);
+            Assert.Equal("0 (0%)", row["ColumnCalled"]);
+            Ui.Select(list, "ColumnId", row["ColumnId"]);
+            Ui.Click(list, "buttonEdit");
+            FormCallListDetail detail = Ui.Find<FormCallListDetail>();
+            Assert.True(Ui.Run(() => detail.checkBoxStatus.Checked));
+            Ui.Run(() => { detail.textBoxName.Text = ""; });
+            Ui.Click(detail, "buttonOk");
+            Assert.Equal("The call list name can not be empty.", Ui.CloseMessageBox());
+            Ui.Run(() => { detail.textBoxName.Text = "Renamed list"; detail.numericUpDownPriority.Value = 3; detail.checkBoxStatus.Checked = false; });
+            Ui.Click(detail, "buttonOk");
+            Ui.Until(() => !Ui.Run(() => detail.Visible));
+
+            list = Ui.OpenList<FormCallListList>("callListToolStripMenuItem", "get_calllists$");
+            var edited = Ui.Rows(list).Single(r => r["ColumnId"] == row["ColumnId"]);
+            Assert.Equal(new[] { "Renamed list", "3", "Unusable", "Lists" }, new[] { edited["ColumnName"], edited["ColumnPriority"], edited["ColumnStatusName"], edited["ColumnCampaignName"] });
+            Ui.Select(list, "ColumnId", row["ColumnId"]);
+            Ui.Click(list, "buttonDelete");
+            Assert.Equal("Are you sure you want to delete 'Renamed list'?", Ui.CloseMessageBox(button: "Yes"));
+            Ui.Until(() => Ui.Rows(list).All(r => r["ColumnId"] != row["ColumnId"]));
+            Assert.False(Ui.Run(() => Ui.Field<Button>(list, "buttonRefresh").Visible));
+        }
+
+        [Fact]
         public void DncNumberIsAddedEditedAndDeleted()
         {
             FormClientDNCList list = Ui.OpenList<FormClientDNCList>("dNCNumbersToolStripMenuItem", "get_clientdncs$");

@@ -23,6 +23,10 @@ namespace DialerClient.Tests
         public static string Root { get { return root; } }
         static string root;
         static bool started;
+        /// <summary>
+        /// The forms a test met; the dialogs among them stay undisposed after closing.
+        /// </summary>
+        static readonly List<Form> seen = new List<Form>();
 
         /// <summary>
         /// Not a static constructor: the stand-in's output handler must be able to run while this
@@ -51,9 +55,11 @@ namespace DialerClient.Tests
                 // them from it at shutdown, when drawing no longer works.
                 FormMain.Get().Invoke(new MethodInvoker(() =>
                 {
-                    foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
-                        foreach (Form owned in form.OwnedForms)
-                            owned.Dispose();
+                    List<Form> forms = seen.Concat(Application.OpenForms.Cast<Form>()).ToList();
+                    for (int i = 0; i < forms.Count; i++)
+                        forms.AddRange(forms[i].OwnedForms.Except(forms));
+                    foreach (Form form in forms.Where(f => !f.IsDisposed && f != FormMain.Get()))
+                        form.Dispose();
                     Application.Exit();
                 }));
                 thread.Join(10000);
@@ -152,6 +158,7 @@ namespace DialerClient.Tests
         {
             T form = null;
             Until(() => (form = Run(() => Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible))) != null, seconds);
+            seen.Add(form);
             return form;
         }
 
@@ -163,6 +170,7 @@ namespace DialerClient.Tests
         {
             Form box = null;
             Until(() => (box = Run(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible))) != null, seconds, "A message box");
+            seen.Add(box);
             string text = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
             if (button == null)
                 Run(() => box.Close());
@@ -224,6 +232,7 @@ namespace DialerClient.Tests
             Click(form, browseButton);
             Form dialogForm = null;
             Until(() => (dialogForm = Run(() => Field<Form>(dialog, "form"))) != null && Run(() => dialogForm.Visible), 15, "The file dialog");
+            seen.Add(dialogForm);
             Run(() =>
             {
                 Field<ComboBox>(dialog, "fileNameComboBox").Text = path;
