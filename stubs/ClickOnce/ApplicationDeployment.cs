@@ -1,7 +1,6 @@
 // Stand-in for the ClickOnce runtime's System.Deployment.Application.ApplicationDeployment, which
 // Mono's System.Deployment does not have. Only the members the program calls are here; the version
 // reported is the program's own assembly version.
-using System.Reflection;
 
 namespace System.Deployment.Application
 {
