@@ -1,15 +1,57 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace DialerClient
 {
     /// <summary>
     /// The import rules the CSV and the database import windows share: the uniqueness
-    /// restriction, the phone number rules with their error list, and the parts of the
-    /// "import_calllist" message.
+    /// restriction, the phone number rules with their error list, the characters and lengths a
+    /// field may have, and the parts of the "import_calllist" message.
     /// </summary>
     static class CallListImport
     {
+        /// <summary>
+        /// These are the maximum lengths per field index, in the same order as the CSV window's
+        /// fieldsSelectors. Index 0 is unused. Cut cuts longer values down to these lengths.
+        /// </summary>
+        static readonly int[] maxSizes = { 0, 30, 15, 30, 30, 30, 20, 20, 10, 10, 45 };
+
+        /// <summary>
+        /// Letters, digits and . ' space - ( ) are always accepted. Comma and newline are accepted
+        /// only inside quotes. '\r' is never accepted, so CRLF line endings lose the '\r'.
+        /// </summary>
+        public static bool IsValid(char read, bool acceptSpecial = false)
+        {
+            return (read >= 'a' && read <= 'z') || (read >= 'A' && read <= 'Z') || (read >= '0' && read <= '9') ||
+                read == '.' || read == '\'' || read == ' ' || read == '-' || read == '(' || read == ')' ||
+                (acceptSpecial && (read == ',' || read == '\n'));
+        }
+
+        /// <summary>
+        /// The value cut to the field's limit; for example, a 40-character city becomes its first
+        /// 20 characters.
+        /// </summary>
+        public static string Cut(string cell, int fieldIndex)
+        {
+            if (cell.Length <= maxSizes[fieldIndex])
+            {
+                return cell;
+            }
+            else
+            {
+                return cell.Substring(0, maxSizes[fieldIndex]);
+            }
+        }
+
+        /// <summary>
+        /// A value that did not come through the CSV parser, cleaned as the parser and GetField
+        /// clean an unquoted field: only the characters IsValid accepts, cut to the field's limit.
+        /// </summary>
+        public static string Clean(string value, int fieldIndex)
+        {
+            return Cut(new string(value.Where(c => IsValid(c)).ToArray()), fieldIndex);
+        }
         /// <summary>
         /// 1 unique, 2 unique per call list, 3 unique per campaign, 0 when none is checked.
         /// </summary>

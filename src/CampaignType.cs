@@ -1,6 +1,6 @@
 using System;
 using System.Linq;
-using MySqlConnector;
+using MySql.Data.MySqlClient;
 using System.Windows.Forms;
 
 namespace DialerClient

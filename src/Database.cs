@@ -1,5 +1,5 @@
 using System;
-using MySqlConnector;
+using MySql.Data.MySqlClient;
 using System.Windows.Forms;
 
 namespace DialerClient

@@ -20,7 +20,7 @@ namespace DialerClient
         private void Received(string message)
         {
             string[] split = message.Split('$');
-            if (split[0] != "get_calllists")
+            if (split[0] != "get_calllists_billreport")
                 return;
             for (int i = 1; i < split.Length; i++)
             {
@@ -51,7 +51,7 @@ namespace DialerClient
         {
             Settings.UpdateToolTip(toolTipHint);
             ServerConnection.get().Received += Received;
-            ServerConnection.get().Send("get_calllists$");
+            ServerConnection.get().Send("get_calllists_billreport$");
         }
 
         private void FormBillReportFilter_FormClosing(object sender, FormClosingEventArgs e)

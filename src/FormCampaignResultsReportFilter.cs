@@ -19,7 +19,7 @@ namespace DialerClient
         private void Received(string message)
         {
             string[] split = message.Split('$');
-            if (split[0] != "get_campaigns_calllogreport")
+            if (split[0] != "get_campaigns_campaignresultsreport")
                 return;
             for (int i = 1; i < split.Length; i++)
             {
@@ -49,7 +49,7 @@ namespace DialerClient
         {
             Settings.UpdateToolTip(toolTipHint);
             ServerConnection.get().Received += Received;
-            ServerConnection.get().Send("get_campaigns_calllogreport$" + FormMain.clientId.ToString());
+            ServerConnection.get().Send("get_campaigns_campaignresultsreport$" + FormMain.clientId.ToString());
         }
 
         private void FormCampaignResultsReportFilter_FormClosing(object sender, FormClosingEventArgs e)

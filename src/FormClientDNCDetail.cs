@@ -20,7 +20,8 @@ namespace DialerClient
 
         protected override string GetFieldsMessage()
         {
-            return "phonenumber=" + Number();
+            // Sent as "1" and the 10 digits, as every number for dialing is.
+            return "phonenumber=1" + Number();
         }
 
         protected override bool LocalValidate(out string error)

@@ -35,7 +35,9 @@ namespace DialerClient
 
         protected override void EditItem(string[] text, DataGridViewRow row)
         {
-            row.Cells["ColumnPhoneNumber"].Value = text.Where(s => s.IndexOf("phonenumber=") == 0).Single().Split('=')[1];
+            // Drops the leading "1" that FormClientDNCDetail sends, so the 10 digits are shown and
+            // edited.
+            row.Cells["ColumnPhoneNumber"].Value = text.Where(s => s.IndexOf("phonenumber=") == 0).Single().Split('=')[1].Substring(1);
         }
 
         protected override FormDetailAncestor GetDetailForm()

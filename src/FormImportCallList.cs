@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using MySqlConnector;
+using MySql.Data.MySqlClient;
 
 namespace DialerClient
 {
@@ -10,7 +10,8 @@ namespace DialerClient
     /// Imports a call list from the customer's MySQL database. The connection comes from the
     /// server, database, username and password settings; the query's result columns are named as
     /// the record's keys (firstname, middlename, lastname, title, phonenumber, address, address2,
-    /// city, state, zipcode, externalreferenceid). The rules are those of the CSV import.
+    /// city, state, zipcode, externalreferenceid). The rules are those of the CSV import, values
+    /// cleaned as its fields are.
     /// </summary>
     public partial class FormImportCallList : Form
     {
@@ -107,12 +108,12 @@ namespace DialerClient
             table = Query();
             if (table == null)
                 return;
-            ncl = new FormNewCallList();
-            if (ncl.ShowDialog() != DialogResult.OK)
-            {
-                ncl = null;
+            // ncl is set only once the dialog is confirmed: while it is null, Receive leaves the
+            // replies to the CSV import window.
+            FormNewCallList dialog = new FormNewCallList();
+            if (dialog.ShowDialog() != DialogResult.OK)
                 return;
-            }
+            ncl = dialog;
             restriction = CallListImport.Restriction(ncl);
             if (!CallListImport.RequestInvalidPhones(ncl, restriction))
             {
@@ -133,7 +134,7 @@ namespace DialerClient
                 }
                 if (phoneNumber.Length > 0)
                 {
-                    send += CallListImport.Record(phoneNumber, field => Value(row, fieldNames[field]));
+                    send += CallListImport.Record(phoneNumber, field => CallListImport.Clean(Value(row, fieldNames[field]), field));
                 }
             }
             ServerConnection.get().Send(send);

@@ -14,11 +14,6 @@ namespace DialerClient
 {
     public partial class FormImportCallListCSV : Form
     {
-        /// <summary>
-        /// These are the maximum lengths per field index, in the same order as fieldsSelectors.
-        /// Index 0 is unused. GetField cuts longer values down to these lengths.
-        /// </summary>
-        int[] maxSizes = { 0, 30, 15, 30, 30, 30, 20, 20, 10, 10, 45 };
         ComboBox[] fieldsSelectors = new ComboBox[11];
         List<string> errors = new List<string>();
         FormNewCallList ncl;
@@ -26,6 +21,11 @@ namespace DialerClient
         string[] header;
         FormWorking working;
         int fileSize;
+        /// <summary>
+        /// True from this window's import request until its reply: the database import window
+        /// gets the same replies to its own requests.
+        /// </summary>
+        bool importing;
 
         public FormImportCallListCSV()
         {
@@ -48,8 +48,9 @@ namespace DialerClient
 
         void Receive(string message)
         {
-            // Replies that arrive after the form has been disposed are ignored.
-            if (!IsDisposed)
+            // Replies that arrive after the form has been disposed, or while it is not importing,
+            // are ignored.
+            if (!IsDisposed && importing)
             {
                 // Server messages are '$'-separated, and the first part names the reply. Handlers
                 // run through Invoke because the event may arrive on another thread.
@@ -72,6 +73,7 @@ namespace DialerClient
             // its own Invoke.
             working.Invoke(new MethodInvoker(() => working.Close()));
             working = null;
+            importing = false;
             // This gives the progress dialog time to close before the error list or message
             // appears.
             Thread.Sleep(100);
@@ -239,9 +241,6 @@ namespace DialerClient
         }
 
         /// <summary>
-        /// This returns the text after the last '.', or the whole path if it has no dot.
-        /// </summary>
-        /// <summary>
         /// Reads the file's first record, with the chosen delimiter, as the header. Index 0 is
         /// "Not available", the "no column" entry that every "- 1" shift relies on.
         /// </summary>
@@ -262,6 +261,9 @@ namespace DialerClient
             }
         }
 
+        /// <summary>
+        /// This returns the text after the last '.', or the whole path if it has no dot.
+        /// </summary>
         string GetExtension()
         {
             string[] extension = textBoxFile.Text.Split('.');
@@ -336,6 +338,7 @@ namespace DialerClient
                             // The restriction is 1, 2 or 3 depending on the radio button chosen,
                             // and 0 if none of the three is checked.
                             restriction = CallListImport.Restriction(ncl);
+                            importing = true;
                             // Restrictions 1 and 3 first ask the server for phones that already
                             // exist. The import then continues in InvalidPhones when the reply
                             // arrives. Restrictions 0 and 2 build the request at once with an
@@ -478,14 +481,7 @@ namespace DialerClient
             // is cut to the limit; for example, a 40-character city becomes its first 20
             // characters.
             string cell = fieldsSelectors[fieldIndex].SelectedIndex > 0 ? line[fieldsSelectors[fieldIndex].SelectedIndex - 1] : "";
-            if (cell.Length <= maxSizes[fieldIndex])
-            {
-                return cell;
-            }
-            else
-            {
-                return cell.Substring(0, maxSizes[fieldIndex]);
-            }
+            return CallListImport.Cut(cell, fieldIndex);
         }
 
         private enum ParserStage
@@ -538,7 +534,7 @@ namespace DialerClient
                             fields.Add("");
                             parser = ParserStage.Finish;
                         }
-                        else if (IsValid(read))
+                        else if (CallListImport.IsValid(read))
                         {
                             aux[fieldSize++] = read;
                             parser = ParserStage.Valid;
@@ -557,7 +553,7 @@ namespace DialerClient
                             fieldSize = 0;
                             parser = ParserStage.Finish;
                         }
-                        else if (IsValid(read))
+                        else if (CallListImport.IsValid(read))
                         {
                             aux[fieldSize++] = read;
                         }
@@ -575,7 +571,7 @@ namespace DialerClient
                             fieldSize = 0;
                             parser = ParserStage.AfterQuote;
                         }
-                        else if (IsValid(read, true))
+                        else if (CallListImport.IsValid(read, true))
                         {
                             aux[fieldSize++] = read;
                         }
@@ -595,17 +591,6 @@ namespace DialerClient
                 }
             }
             return fields.ToArray();
-        }
-
-        /// <summary>
-        /// Letters, digits and . ' space - ( ) are always accepted. Comma and newline are accepted
-        /// only inside quotes. '\r' is never accepted, so CRLF line endings lose the '\r'.
-        /// </summary>
-        bool IsValid(char read, bool acceptSpecial = false)
-        {
-            return (read >= 'a' && read <= 'z') || (read >= 'A' && read <= 'Z') || (read >= '0' && read <= '9') ||
-                read == '.' || read == '\'' || read == ' ' || read == '-' || read == '(' || read == ')' ||
-                (acceptSpecial && (read == ',' || read == '\n'));
         }
 
         private void CreateImportCallListRequest(HashSet<string> invalidPhones, int restriction)

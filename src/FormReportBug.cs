@@ -9,6 +9,12 @@ namespace DialerClient
     /// </summary>
     public partial class FormReportBug : Form
     {
+        /// <summary>
+        /// True from this window's report until the server's answer; the error report dialog's
+        /// reports are answered alike.
+        /// </summary>
+        bool sent;
+
         public FormReportBug()
         {
             InitializeComponent();
@@ -22,13 +28,15 @@ namespace DialerClient
                 return;
             }
             labelStatus.Text = "Sending...";
+            sent = true;
             ServerConnection.get().Send("report_bug$" + textBoxDescription.Text);
         }
 
         private void Received(string message)
         {
-            if (message.Split('$')[0] == "report_bug")
+            if (sent && message.Split('$')[0] == "report_bug")
             {
+                sent = false;
                 labelStatus.Text = "The report was sent. Thank you.";
                 textBoxDescription.Text = "";
             }

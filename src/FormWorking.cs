@@ -5,8 +5,8 @@ namespace DialerClient
 {
     /// <summary>
     /// "Working" dialog shown modally on a worker thread while a long task runs; it is updated and
-    /// closed through its own Invoke. With progress it shows a bar that counts up to Lines,
-    /// otherwise the working picture.
+    /// closed through its own Invoke. With progress, or once its caller sets Lines, it shows a bar
+    /// that counts up to Lines, otherwise the working picture.
     /// </summary>
     public partial class FormWorking : Form
     {
@@ -18,7 +18,12 @@ namespace DialerClient
         public int Lines
         {
             get { return progressBarWorking.Maximum; }
-            set { progressBarWorking.Maximum = value; }
+            set
+            {
+                progressBarWorking.Maximum = value;
+                progressBarWorking.Visible = true;
+                pictureBoxWorking.Visible = false;
+            }
         }
 
         public FormWorking(bool progress)

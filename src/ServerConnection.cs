@@ -1,5 +1,5 @@
 using DialerClient.Properties;
-using MySqlConnector;
+using MySql.Data.MySqlClient;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

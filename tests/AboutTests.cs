@@ -46,6 +46,9 @@ namespace DialerClient.Tests
         public void ErrorReportDialogSendsTheError()
         {
             Ui.LoginAcme();
+            Ui.ClickMenu("reportBugToolStripMenuItem");
+            FormReportBug typing = Ui.Find<FormReportBug>();
+            Ui.Run(() => typing.textBoxDescription.Text = "Half typed");
             Ui.Post(() => Ui.Main.ShowError(new InvalidOperationException("Broken reply"), "get_campaigns$x"));
             FormErrorReport error = Ui.Find<FormErrorReport>();
             Ui.Click(error, "buttonSend");
@@ -53,6 +56,10 @@ namespace DialerClient.Tests
             Ui.WaitServer("BUG REPORT from acme: Broken reply");
             Ui.WaitServer("get_campaigns$x");
             Ui.Run(() => error.Close());
+            // The Report bug window, which sent nothing, leaves the answer alone.
+            System.Threading.Thread.Sleep(1000);
+            Assert.Equal("Half typed", Ui.Run(() => typing.textBoxDescription.Text));
+            Ui.Run(() => typing.Close());
         }
     }
 }

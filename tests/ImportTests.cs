@@ -2,7 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using MySqlConnector;
+using MySql.Data.MySqlClient;
 using Xunit;
 
 namespace DialerClient.Tests
@@ -71,9 +71,12 @@ namespace DialerClient.Tests
             using (MySqlConnection c = new MySqlConnection("Server=127.0.0.1;Database=customers;Uid=dialer;Pwd=dialer123;SslMode=Preferred;"))
             {
                 c.Open();
-                new MySqlCommand("DROP TABLE IF EXISTS people; CREATE TABLE people (first VARCHAR(30), last VARCHAR(30), phone VARCHAR(40), ref VARCHAR(10));" +
-                    "INSERT INTO people VALUES ('Ann','Lee','555-401-0001,5554010002','B1'), ('Tom','Ray','555401000','B2'), ('Sue','Kim','5554010001','B3');", c).ExecuteNonQuery();
+                new MySqlCommand("DROP TABLE IF EXISTS people; CREATE TABLE people (first VARCHAR(30), last VARCHAR(30), phone VARCHAR(40), ref VARCHAR(10), city VARCHAR(40));" +
+                    "INSERT INTO people VALUES ('Ann','Lee','555-401-0001,5554010002','B1','Reno; x=1$ and a very long tail'), ('Tom','Ray','555401000','B2',''), ('Sue','Kim','5554010001','B3','');", c).ExecuteNonQuery();
             }
+            // An idle CSV import window leaves the database import's replies alone.
+            Ui.ClickMenu("importCallListCSVToolStripMenuItem");
+            FormImportCallListCSV idle = Ui.Find<FormImportCallListCSV>();
             Ui.ClickMenu("importCallListToolStripMenuItem");
             FormImportCallList import = Ui.Find<FormImportCallList>();
             Ui.Run(() =>
@@ -82,7 +85,7 @@ namespace DialerClient.Tests
                 import.textBoxDatabase.Text = "customers";
                 import.textBoxUsername.Text = "dialer";
                 import.textBoxPassword.Text = "wrong";
-                import.textBoxQuery.Text = "SELECT first AS firstname, last AS lastname, phone AS phonenumber, ref AS externalreferenceid FROM people";
+                import.textBoxQuery.Text = "SELECT first AS firstname, last AS lastname, phone AS phonenumber, ref AS externalreferenceid, city FROM people";
             });
             Ui.Click(import, "buttonPreview");
             Assert.StartsWith("Unable to read the database: ", Ui.CloseMessageBox(30));
@@ -94,8 +97,10 @@ namespace DialerClient.Tests
 
             Ui.Click(import, "buttonImport");
             Ui.NewCallList("Db list", campaign, "radioButtonUnigue");
+            Assert.Contains(";city=Reno x1 and a very l;state=", Ui.WaitServer("import_calllist$Db list", 30));
             CheckImported("Db list", campaign, new[] { "Invalid phone number: Tom - 555401000", "Duplicated phone number: Sue - 15554010001" }, 2);
-            Ui.Run(() => import.Close());
+            Assert.False(Ui.Run(() => Application.OpenForms.OfType<FormErrorReport>().Any()));
+            Ui.Run(() => { import.Close(); idle.Close(); });
         }
     }
 }

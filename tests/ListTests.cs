@@ -134,6 +134,7 @@ namespace DialerClient.Tests
             Ui.Run(() => detail.maskedTextBoxPhoneNumber.Text = "5550001112");
             Ui.Click(detail, "buttonOk");
             Ui.Until(() => !Ui.Run(() => detail.Visible));
+            Assert.EndsWith("add_clientdnc$phonenumber=15550001112", Ui.WaitServer("add_clientdnc$"));
             string id = Ui.Rows(list).Last()["ColumnId"];
 
             list = Ui.OpenList<FormClientDNCList>("dNCNumbersToolStripMenuItem", "get_clientdncs$");

@@ -114,10 +114,17 @@ namespace DialerClient.Tests
         }
 
         [Fact]
-        public void UnusableCallListIsNotDialed()
+        public void UnusableCallListAndDncNumberAreNotDialed()
         {
             Ui.AddCampaign("Two lists");
-            Ui.ImportCsv("Two lists", "Kept list", Csv + "A,B,5556030001,E1\n");
+            Ui.ImportCsv("Two lists", "Kept list", Csv + "A,B,5556030001,E1\nG,H,5556030002,E2\n");
+            FormClientDNCList dnc = Ui.OpenList<FormClientDNCList>("dNCNumbersToolStripMenuItem", "get_clientdncs$");
+            Ui.Click(dnc, "buttonAdd");
+            FormClientDNCDetail number = Ui.Find<FormClientDNCDetail>();
+            Ui.Run(() => number.maskedTextBoxPhoneNumber.Text = "5556030002");
+            Ui.Click(number, "buttonOk");
+            Ui.Until(() => !Ui.Run(() => number.Visible));
+            Ui.Run(() => dnc.Close());
             Ui.ImportCsv("Two lists", "Dropped list", Csv + "C,D,5556040001,F1\nE,F,5556040002,F2\n");
             FormLiveMonitoringDetails details = Watch("Two lists");
             Control exclude = Ui.Run(() => All(details).First(c => c.Name.StartsWith("buttonExclude") && c.Parent.Text == "Dropped list"));
@@ -128,6 +135,7 @@ namespace DialerClient.Tests
             Ui.Until(() => Label(details, "labelStatus") == "Finished", 30);
             Ui.WaitServer("to 15556030001");
             Assert.Throws<TimeoutException>(() => Ui.WaitServer("to 1555604", 1));
+            Assert.Throws<TimeoutException>(() => Ui.WaitServer("to 15556030002", 1));
             Ui.Run(() => details.Close());
         }
     }

@@ -117,6 +117,11 @@ namespace DialerClient.Tests
             Ui.ClickMenu("billingToolStripMenuItem");
             FormBillReportFilter filter = Ui.Find<FormBillReportFilter>();
             TickOnly(Ui.Field<DataGridView>(filter, "dataGridViewCallLists"), "ColumnSelected", "ColumnName", "Reported list");
+            // The Call lists window's list does not reach the filter.
+            FormCallListList lists = Ui.OpenList<FormCallListList>("callListToolStripMenuItem", "get_calllists$");
+            Ui.Run(() => lists.Close());
+            var ids = Ui.Rows(filter, "dataGridViewCallLists").Select(r => r["ColumnId"]).ToList();
+            Assert.Equal(ids.Distinct(), ids);
             FormBillReport report = Report<FormBillReport>(filter);
             Ui.Until(() => Ui.Rows(report, "dataGridViewReport").Count == 2);
             var rows = Ui.Rows(report, "dataGridViewReport");
@@ -136,11 +141,15 @@ namespace DialerClient.Tests
             FormCallLogReport log = Report<FormCallLogReport>(logFilter);
             Ui.Until(() => Ui.Rows(log, "dataGridViewCallLog").Count == 3);
             var expected = Ui.Rows(log, "dataGridViewCallLog").GroupBy(r => r["ColumnResult"]).ToDictionary(g => g.Key, g => g.Count());
-            Ui.Run(() => { log.Close(); logFilter.Close(); });
+            Ui.Run(() => log.Close());
 
             Ui.ClickMenu("campaignResultsToolStripMenuItem");
             FormCampaignResultsReportFilter filter = Ui.Find<FormCampaignResultsReportFilter>();
             TickOnly(Ui.Field<DataGridView>(filter, "dataGridViewCampaign"), "ColumnSelected", "ColumnName", "Reported");
+            // The call log filter, still open, does not take the campaign results filter's campaigns.
+            var campaigns = Ui.Rows(logFilter, "dataGridViewCampaign").Select(r => r["ColumnCampaignName"]).ToList();
+            Assert.Equal(campaigns.Distinct(), campaigns);
+            Ui.Run(() => logFilter.Close());
             FormCampaignResultsReport report = Report<FormCampaignResultsReport>(filter);
             Ui.Until(() => Ui.Rows(report, "dataGridViewReport").Count == expected.Count);
             foreach (var row in Ui.Rows(report, "dataGridViewReport"))

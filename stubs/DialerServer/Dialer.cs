@@ -33,9 +33,18 @@ namespace DialerServer
             store.Push(campaign.ClientId, message);
         }
 
+        /// <summary>
+        /// False once the campaign is no longer Ongoing, when this dialer gives up its place.
+        /// </summary>
         bool Ongoing()
         {
-            lock (store.Lock) { return campaign["campaignstatus_id"] == "3"; }
+            lock (store.Lock)
+            {
+                if (campaign["campaignstatus_id"] == "3")
+                    return true;
+                store.Dialing.Remove(campaign.Id);
+                return false;
+            }
         }
 
         /// <summary>
@@ -53,7 +62,7 @@ namespace DialerServer
                 {
                     foreach (Record phone in store.Items("phone").Where(p => p["calllist_id"] == list && p["state"] == "0"))
                     {
-                        if (dnc.Any(d => phone["phonenumber"].EndsWith(d)))
+                        if (dnc.Contains(phone["phonenumber"]))
                         {
                             phone["state"] = "5";
                             continue;
@@ -74,7 +83,11 @@ namespace DialerServer
                 Record phone = NextPhone();
                 if (phone == null)
                 {
-                    lock (store.Lock) { campaign["campaignstatus_id"] = "5"; }
+                    lock (store.Lock)
+                    {
+                        campaign["campaignstatus_id"] = "5";
+                        store.Dialing.Remove(campaign.Id);
+                    }
                     Push("update_campaign_status$" + campaign.Id + "$5");
                     Console.WriteLine("campaign " + campaign.Id + " finished");
                     return;

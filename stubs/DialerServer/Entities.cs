@@ -1,3 +1,4 @@
+// Part of the dialer stand-in (see Program.cs): the list windows' records as it answers them.
 using System;
 using System.Linq;
 

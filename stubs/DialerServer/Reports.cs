@@ -1,3 +1,4 @@
+// Part of the dialer stand-in (see Program.cs): the report answers.
 using System;
 using System.Collections.Generic;
 using System.Globalization;

@@ -1,3 +1,4 @@
+// Part of the dialer stand-in (see Program.cs): one client connection and its requests.
 using System;
 using System.IO;
 using System.Linq;
@@ -88,9 +89,11 @@ namespace DialerServer
             switch (m[0])
             {
                 case "get_callscripts_campaign":
+                case "get_calllists_billreport":
+                    string listed = m[0] == "get_callscripts_campaign" ? "callscript" : "calllist";
                     lock (store.Lock)
                     {
-                        Send(m[0] + string.Concat(store.Of("callscript", ClientId).Select(r => "$" + Entities.Render(store, "callscript", r))));
+                        Send(m[0] + string.Concat(store.Of(listed, ClientId).Select(r => "$" + Entities.Render(store, listed, r))));
                     }
                     break;
                 case "get_campaigntypes_campaign":
@@ -151,6 +154,7 @@ namespace DialerServer
                     Send(m[0] + string.Concat(store.Seeded("result").Select(r => "$id=" + r[0] + ";name=" + r[1] + ";description=" + r[2])));
                     break;
                 case "get_campaigns_calllogreport":
+                case "get_campaigns_campaignresultsreport":
                     lock (store.Lock)
                     {
                         Send(m[0] + string.Concat(store.Of("campaign", ClientId).Select(c => "$campaign_id=" + c.Id + ";campaign_name=" + c["name"] +
@@ -226,6 +230,15 @@ namespace DialerServer
                     else
                     {
                         store.Items(entity).Remove(r);
+                        if (entity == "campaign")
+                        {
+                            // Its dialing stops, and its call lists and their numbers go; the call
+                            // log stays.
+                            r["campaignstatus_id"] = "6";
+                            var lists = store.Of("calllist", ClientId).Where(l => l["campaign_id"] == r.Id.ToString()).ToList();
+                            store.Items("calllist").RemoveAll(lists.Contains);
+                            store.Items("phone").RemoveAll(p => lists.Any(l => l.Id.ToString() == p["calllist_id"]));
+                        }
                         Send(m[0] + "$" + r.Id);
                     }
                 }
@@ -301,7 +314,8 @@ namespace DialerServer
                         bool start = status == "3" && campaign["campaignstatus_id"] != "3";
                         campaign["campaignstatus_id"] = status;
                         store.Push(ClientId, "update_campaign_status$" + id + "$" + status);
-                        if (start)
+                        // One dialer a campaign: one still finishing its call after a Stop goes on.
+                        if (start && store.Dialing.Add(campaign.Id))
                             new Thread(new Dialer(store, campaign).Run) { IsBackground = true }.Start();
                         break;
                     case "get_connected_agents":

@@ -1,3 +1,4 @@
+// Part of the dialer stand-in (see Program.cs): its in-memory state and seeded data.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -28,12 +29,22 @@ namespace DialerServer
 
         /// <summary>
         /// Takes the fields of "key=value;key=value"; a value is all that follows the first '='.
+        /// A message's step count, its first part with no '=', is kept in Parts with the type,
+        /// detail and detail2 of each step that follow it, whatever they hold.
         /// </summary>
         public void Set(string fields)
         {
-            foreach (string pair in fields.Split(';').Where(p => p.Contains('=')))
+            List<string> parts = fields.Split(';').ToList();
+            int count, at = parts.FindIndex(p => !p.Contains('='));
+            if (at >= 0 && int.TryParse(parts[at], out count))
+            {
+                Parts = parts.GetRange(at, Math.Min(1 + 3 * count, parts.Count - at));
+                parts.RemoveRange(at, Parts.Count);
+            }
+            else
+                Parts = parts.Where(p => !p.Contains('=')).ToList();
+            foreach (string pair in parts.Where(p => p.Contains('=')))
                 Fields[pair.Substring(0, pair.IndexOf('='))] = pair.Substring(pair.IndexOf('=') + 1);
-            Parts = fields.Split(';').Where(p => !p.Contains('=')).ToList();
             Updated = DateTime.Now;
         }
     }
@@ -53,6 +64,10 @@ namespace DialerServer
         /// Calls in progress by call id: campaign id, number, status, call id.
         /// </summary>
         public readonly Dictionary<int, string[]> Calls = new Dictionary<int, string[]>();
+        /// <summary>
+        /// The campaigns that have a dialer running.
+        /// </summary>
+        public readonly HashSet<int> Dialing = new HashSet<int>();
 
         /// <summary>
         /// Sends a message to every session of the client.
