@@ -52,6 +52,7 @@ namespace DialerClient
         {
             return Cut(new string(value.Where(c => IsValid(c)).ToArray()), fieldIndex);
         }
+
         /// <summary>
         /// 1 unique, 2 unique per call list, 3 unique per campaign, 0 when none is checked.
         /// </summary>
