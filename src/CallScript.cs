@@ -28,7 +28,7 @@ namespace DialerClient
             String[] fields = text.Split(';');
             // Single throws if a key is missing or repeated; a value is cut at its next '='.
             this.Id = int.Parse(fields.Where(s => s.IndexOf("id=") == 0).Single().Split('=')[1]);
-            this.Name = fields.Where(s => s.IndexOf("name=") == 0).Single().Split('=')[1];
+            this.Name = fields.Where(s => s.IndexOf("name=") == 0).Single().Split(new char[] { '=' }, 2)[1];
             this.StatusName = fields.Where(s => s.IndexOf("callscriptstatus_name=") == 0).Single().Split('=')[1];
             this.StatusId = int.Parse(fields.Where(s => s.IndexOf("callscriptstatus_id=") == 0).Single().Split('=')[1]);
             this.ClientId = int.Parse(fields.Where(s => s.IndexOf("client_id=") == 0).Single().Split('=')[1]);

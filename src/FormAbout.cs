@@ -16,7 +16,7 @@ namespace DialerClient
 
         private void linkLabelUpdate_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            Process.Start("http://downloads.example/dialer/dialerclient/setup.exe");
+            Process.Start("https://downloads.example/dialer/dialerclient/setup.exe");
         }
 
         private void FormAbout_Load(object sender, EventArgs e)

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 
 namespace DialerClient
@@ -40,7 +41,8 @@ namespace DialerClient
             if ((split[0] == "get_billing_report_by_calllist") && !loaded)
             {
                 // The dialog was created and shown on the worker thread, so closing it has to go
-                // through that dialog's own Invoke.
+                // through that dialog's own Invoke, once the worker has put it on screen.
+                SpinWait.SpinUntil(() => working != null && working.Started);
                 working.Invoke((MethodInvoker)delegate()
                 {
                     working.Close();
@@ -77,7 +79,7 @@ namespace DialerClient
                         DataGridViewRow row = dataGridViewReport.Rows[dataGridViewReport.Rows.Add()];
                         // Each field is a key=value pair; Single throws if a key is absent or
                         // repeated, and the part after the first '=' is taken as the value.
-                        row.Cells["ColumnCampaign"].Value = s.Where(x => x.Split('=')[0] == "campaign_name").Single().Split('=')[1];
+                        row.Cells["ColumnCampaign"].Value = s.Where(x => x.Split('=')[0] == "campaign_name").Single().Split(new char[] { '=' }, 2)[1];
                         row.Cells["ColumnCallList"].Value = s.Where(x => x.Split('=')[0] == "calllist_name").Single().Split('=')[1];
                         row.Cells["ColumnCampaignStatus"].Value = s.Where(x => x.Split('=')[0] == "campaign_status").Single().Split('=')[1];
                         row.Cells["ColumnCallListStatus"].Value = s.Where(x => x.Split('=')[0] == "calllist_status").Single().Split('=')[1];
@@ -218,11 +220,11 @@ namespace DialerClient
 
                 for (int i = 0; i < dataGridViewReport.Rows.Count; i++)
                 {
-                    line = (string)dataGridViewReport.Rows[i].Cells[0].Value;
+                    line = ((string)dataGridViewReport.Rows[i].Cells[0].Value).Replace(",", "");
                     for (int j = 1; j < dataGridViewReport.Columns.Count; j++)
                     {
-                        // Commas are removed from values so thousands separators such as 1,234 do
-                        // not split a field in the CSV. The first column is written as is.
+                        // Commas are removed from values so thousands separators such as 1,234, or
+                        // a comma in the campaign name, do not split a field in the CSV.
                         line += "," + ((string)dataGridViewReport.Rows[i].Cells[j].Value).Replace(",", "");
                     }
                     writer.WriteLine(line);

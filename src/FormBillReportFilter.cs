@@ -30,7 +30,7 @@ namespace DialerClient
                     DataGridViewRow row = dataGridViewCallLists.Rows[dataGridViewCallLists.Rows.Add()];
                     row.Cells["ColumnSelected"].Value = true;
                     row.Cells["ColumnId"].Value = text.Where(s => s.IndexOf("id=") == 0).Single().Split('=')[1];
-                    row.Cells["ColumnCampaign"].Value = text.Where(s => s.IndexOf("campaign_name=") == 0).Single().Split('=')[1];
+                    row.Cells["ColumnCampaign"].Value = text.Where(s => s.IndexOf("campaign_name=") == 0).Single().Split(new char[] { '=' }, 2)[1];
                     row.Cells["ColumnName"].Value = text.Where(s => s.IndexOf("name=") == 0).Single().Split('=')[1];
                 }
             }

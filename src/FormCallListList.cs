@@ -49,7 +49,7 @@ namespace DialerClient
             row.Cells[ColumnStatusId.Name].Value = text.Where(s => s.IndexOf("callliststatus_id=") == 0).Single().Split('=')[1];
             row.Cells[ColumnStatusName.Name].Value = text.Where(s => s.IndexOf("callliststatus_name=") == 0).Single().Split('=')[1];
             row.Cells[ColumnCampaignId.Name].Value = text.Where(s => s.IndexOf("campaign_id=") == 0).Single().Split('=')[1];
-            row.Cells[ColumnCampaignName.Name].Value = text.Where(s => s.IndexOf("campaign_name=") == 0).Single().Split('=')[1];
+            row.Cells[ColumnCampaignName.Name].Value = text.Where(s => s.IndexOf("campaign_name=") == 0).Single().Split(new char[] { '=' }, 2)[1];
             row.Cells[ColumnPriority.Name].Value = text.Where(s => s.IndexOf("priority=") == 0).Single().Split('=')[1];
             // These parsed counts are only used for the percentages. The cells keep the raw server
             // text.
@@ -77,7 +77,7 @@ namespace DialerClient
             row.Cells[ColumnStatusId.Name].Value = text.Where(s => s.IndexOf("callliststatus_id=") == 0).Single().Split('=')[1];
             row.Cells[ColumnStatusName.Name].Value = text.Where(s => s.IndexOf("callliststatus_name=") == 0).Single().Split('=')[1];
             row.Cells[ColumnCampaignId.Name].Value = text.Where(s => s.IndexOf("campaign_id=") == 0).Single().Split('=')[1];
-            row.Cells[ColumnCampaignName.Name].Value = text.Where(s => s.IndexOf("campaign_name=") == 0).Single().Split('=')[1];
+            row.Cells[ColumnCampaignName.Name].Value = text.Where(s => s.IndexOf("campaign_name=") == 0).Single().Split(new char[] { '=' }, 2)[1];
             row.Cells[ColumnPriority.Name].Value = text.Where(s => s.IndexOf("priority=") == 0).Single().Split('=')[1];
         }
 

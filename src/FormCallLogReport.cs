@@ -8,6 +8,7 @@ using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Security.Policy;
+using System.Threading;
 using System.Windows.Forms;
 
 namespace DialerClient
@@ -231,7 +232,9 @@ namespace DialerClient
             if ((split[0] == "get_calllogreport") && !this.loaded)
             {
                 // The busy dialog runs its own modal loop on a worker thread, so it has to be
-                // closed on that thread through Invoke. If no reply comes, working stays open.
+                // closed on that thread through Invoke, once it is on screen. If no reply comes,
+                // working stays open.
+                SpinWait.SpinUntil(() => this.working != null && this.working.Started);
                 this.working.Invoke(new MethodInvoker(() =>
                 {
                     this.working.Close();

@@ -66,7 +66,7 @@ namespace DialerClient
                     // Every row starts checked, so by default the report includes all items in
                     // each list.
                     dgvrow.Cells["ColumnCampaignSelected"].Value = true;
-                    dgvrow.Cells["ColumnCampaignName"].Value = param.Single(s => s.Split('=')[0] == "campaign_name").Split('=')[1];
+                    dgvrow.Cells["ColumnCampaignName"].Value = param.Single(s => s.Split('=')[0] == "campaign_name").Split(new char[] { '=' }, 2)[1];
                     dgvrow.Cells["ColumnCalledPhones"].Value = param.Single(s => s.Split('=')[0] == "callednumbers").Split('=')[1];
                 }
             }

@@ -49,8 +49,8 @@ namespace DialerClient
             // matches "callscriptstatus_name=". Single throws if a key is missing or repeated, and
             // the value is taken only up to the next '='.
             row.Cells["ColumnId"].Value = text.Where(s => s.IndexOf("id=") == 0).Single().Split('=')[1];
-            row.Cells["ColumnName"].Value = text.Where(s => s.IndexOf("name=") == 0).Single().Split('=')[1];
-            row.Cells["ColumnDescription"].Value = text.Where(s => s.IndexOf("description=") == 0).Single().Split('=')[1];
+            row.Cells["ColumnName"].Value = text.Where(s => s.IndexOf("name=") == 0).Single().Split(new char[] { '=' }, 2)[1];
+            row.Cells["ColumnDescription"].Value = text.Where(s => s.IndexOf("description=") == 0).Single().Split(new char[] { '=' }, 2)[1];
             row.Cells["ColumnCallScriptStatusName"].Value = text.Where(s => s.IndexOf("callscriptstatus_name=") == 0).Single().Split('=')[1];
             // Only the server value "1" shows as "Yes"; any other value shows as "No".
             row.Cells["ColumnAutoTransfer"].Value = text.Where(s => s.IndexOf("autotransfer=") == 0).Single().Split('=')[1] == "1" ? "Yes" : "No";
@@ -61,8 +61,8 @@ namespace DialerClient
         {
             // Rows are refreshed with the same key rules as AddItem.
             row.Cells["ColumnId"].Value = text.Where(s => s.IndexOf("id=") == 0).Single().Split('=')[1];
-            row.Cells["ColumnName"].Value = text.Where(s => s.IndexOf("name=") == 0).Single().Split('=')[1];
-            row.Cells["ColumnDescription"].Value = text.Where(s => s.IndexOf("description=") == 0).Single().Split('=')[1];
+            row.Cells["ColumnName"].Value = text.Where(s => s.IndexOf("name=") == 0).Single().Split(new char[] { '=' }, 2)[1];
+            row.Cells["ColumnDescription"].Value = text.Where(s => s.IndexOf("description=") == 0).Single().Split(new char[] { '=' }, 2)[1];
             row.Cells["ColumnCallScriptStatusName"].Value = text.Where(s => s.IndexOf("callscriptstatus_name=") == 0).Single().Split('=')[1];
             row.Cells["ColumnAutoTransfer"].Value = text.Where(s => s.IndexOf("autotransfer=") == 0).Single().Split('=')[1] == "1" ? "Yes" : "No";
             row.Cells["ColumnUseMusicOnHold"].Value = text.Where(s => s.IndexOf("usemusiconhold=") == 0).Single().Split('=')[1] == "1" ? "Yes" : "No";

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using System.Runtime.InteropServices;
 using System.ComponentModel;
 using System.IO;
+using System.Threading;
 
 using Tamir.SharpSsh;
 
@@ -155,6 +156,8 @@ namespace DialerClient
             }
             finally
             {
+                // An upload that ends before the worker has shown the dialog waits for it.
+                SpinWait.SpinUntil(() => working != null && working.Started);
                 working.Invoke(new MethodInvoker(() =>
                 {
                     working.Close();
@@ -281,7 +284,8 @@ namespace DialerClient
             {
                 lastRecFileName = nextFileName("rec");
 
-                int errCode = mciSendString("save recsound " + recFolder + lastRecFileName + "_source.wav", "", 0, 0);
+                // The path is quoted, as it may hold spaces.
+                int errCode = mciSendString("save recsound \"" + recFolder + lastRecFileName + "_source.wav\"", "", 0, 0);
                 if (errCode != 0)
                     throw new Exception("Error saving sound file: " + errCode);
 
@@ -291,6 +295,7 @@ namespace DialerClient
 
                   buttonRecord.Text = "Start recording";
                   buttonAddRecordWithMic.Enabled = true;
+                  buttonListen.Enabled = true;
 
             }
 
@@ -301,7 +306,7 @@ namespace DialerClient
         private void buttonListen_Click(object sender, EventArgs e)
         {
             int errCode = mciSendString("close MediaFile", "", 0, 0);
-            errCode = mciSendString("open " + recFolder + lastRecFileName + "_source.wav Alias MediaFile", null, 0, 0);
+            errCode = mciSendString("open \"" + recFolder + lastRecFileName + "_source.wav\" Alias MediaFile", null, 0, 0);
             if (errCode != 0)
                 throw new Exception("Error opening sound file: " + errCode);
 
@@ -389,6 +394,13 @@ namespace DialerClient
             if (dataGridViewMessage.Rows.Count == 0)
             {
                 error = "A message needs steps.";
+                return false;
+            }
+            // ';' and '$' separate the fields and parts of the message sent, so no text may hold
+            // them.
+            if ((textBoxName.Text + textBoxDescription.Text + string.Concat(dataGridViewMessage.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["ColumnDetail"].Value))).IndexOfAny(new char[] { ';', '$' }) >= 0)
+            {
+                error = "The name, description and texts can not contain ';' or '$'.";
                 return false;
             }
 
@@ -948,6 +960,7 @@ namespace DialerClient
             // 
             // buttonListen
             // 
+            this.buttonListen.Enabled = false;
             this.buttonListen.Location = new System.Drawing.Point(109, 19);
             this.buttonListen.Name = "buttonListen";
             this.buttonListen.Size = new System.Drawing.Size(75, 23);

@@ -43,17 +43,17 @@ namespace DialerClient
 		protected override void AddItem(string[] text)
         {
 			DataGridViewRow row = dataGridViewList.Rows[dataGridViewList.Rows.Add()];
-			// Single throws unless exactly one field starts with the key. Split('=')[1] keeps only
-			// the text up to the next '=', so "name=a=b" shows "a".
+			// Single throws unless exactly one field starts with the key. The name and description
+			// are split at their first '=' only, so "name=a=b" shows "a=b".
 			row.Cells["ColumnId"].Value = text.Where (s => s.IndexOf ("id=") == 0).Single ().Split ('=') [1];
-			row.Cells["ColumnName"].Value = text.Where (s => s.IndexOf ("name=") == 0).Single ().Split ('=') [1];
-			row.Cells["ColumnDescription"].Value = ReplaceNull (text.Where (s => s.IndexOf ("description=") == 0).Single().Split ('=') [1]);
+			row.Cells["ColumnName"].Value = text.Where (s => s.IndexOf ("name=") == 0).Single ().Split (new char[] { '=' }, 2) [1];
+			row.Cells["ColumnDescription"].Value = ReplaceNull (text.Where (s => s.IndexOf ("description=") == 0).Single().Split (new char[] { '=' }, 2) [1]);
 		}
 
 		protected override void EditItem(string[] text, DataGridViewRow row)
         {
-			row.Cells ["ColumnName"].Value = text.Where (s => s.IndexOf ("name=") == 0).Single ().Split ('=') [1];
-			row.Cells ["ColumnDescription"].Value = ReplaceNull (text.Where (s => s.IndexOf ("description=") == 0).Single ().Split ('=') [1]);
+			row.Cells ["ColumnName"].Value = text.Where (s => s.IndexOf ("name=") == 0).Single ().Split (new char[] { '=' }, 2) [1];
+			row.Cells ["ColumnDescription"].Value = ReplaceNull (text.Where (s => s.IndexOf ("description=") == 0).Single ().Split (new char[] { '=' }, 2) [1]);
 		}
 
 		protected override FormDetailAncestor GetDetailForm ()

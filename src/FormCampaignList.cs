@@ -79,7 +79,7 @@ namespace DialerClient
         /// <summary>
         /// Builds a row from "key=value" strings sent by the server. Single() throws if a key is
         /// missing or repeated. Split('=')[1] keeps only the text between the first and second '=',
-        /// so a value that itself contains '=' is cut short.
+        /// so the names, which may themselves contain '=', are split at their first '=' only.
         /// </summary>
         protected override void AddItem(string[] text)
         {
@@ -89,7 +89,7 @@ namespace DialerClient
             NewRow.Cells[ColumnId.Name].Value = 
                 text.Where(s => s.IndexOf("id=") == 0).Single().Split('=')[1];
             NewRow.Cells[ColumnName.Name].Value = 
-                text.Where(s => s.IndexOf("name=") == 0).Single().Split('=')[1];
+                text.Where(s => s.IndexOf("name=") == 0).Single().Split(new char[] { '=' }, 2)[1];
             NewRow.Cells[ColumnCampaignStatusId.Name].Value = 
                 text.Where(s => s.IndexOf("campaignstatus_id=") == 0).Single().Split('=')[1];
             NewRow.Cells[ColumnCampaignStatusName.Name].Value = 
@@ -101,7 +101,7 @@ namespace DialerClient
             NewRow.Cells[ColumnCallScriptId.Name].Value = 
                 text.Where(s => s.IndexOf("callscript_id=") == 0).Single().Split('=')[1];
             NewRow.Cells[ColumnCallScriptName.Name].Value = 
-                ReplaceNull(text.Where(s => s.IndexOf("callscript_name=") == 0).Single().Split('=')[1]);
+                ReplaceNull(text.Where(s => s.IndexOf("callscript_name=") == 0).Single().Split(new char[] { '=' }, 2)[1]);
             NewRow.Cells[ColumnCallerId.Name].Value = 
                 text.Where(s => s.IndexOf("callerid=") == 0).Single().Split('=')[1];
             NewRow.Cells[ColumnCallRatio.Name].Value = 
@@ -133,7 +133,7 @@ namespace DialerClient
         protected override void EditItem(string[] text, DataGridViewRow row)
         {
             row.Cells["ColumnName"].Value =
-                text.Where(s => s.IndexOf("name=") == 0).Single().Split('=')[1];
+                text.Where(s => s.IndexOf("name=") == 0).Single().Split(new char[] { '=' }, 2)[1];
             row.Cells["ColumnCampaignStatusId"].Value =
                 text.Where(s => s.IndexOf("campaignstatus_id=") == 0).Single().Split('=')[1];
             row.Cells["ColumnCampaignStatusName"].Value =
@@ -145,7 +145,7 @@ namespace DialerClient
             row.Cells["ColumnCallScriptId"].Value =
                 text.Where(s => s.IndexOf("callscript_id=") == 0).Single().Split('=')[1];
             row.Cells["ColumnCallScriptName"].Value =
-                ReplaceNull(text.Where(s => s.IndexOf("callscript_name=") == 0).Single().Split('=')[1]);
+                ReplaceNull(text.Where(s => s.IndexOf("callscript_name=") == 0).Single().Split(new char[] { '=' }, 2)[1]);
             row.Cells["ColumnCallerId"].Value =
                 text.Where(s => s.IndexOf("callerid=") == 0).Single().Split('=')[1];
             row.Cells["ColumnCallRatio"].Value =
@@ -191,7 +191,7 @@ namespace DialerClient
             // number below.
             row.Cells["ColumnCallerId"].Value = detail.maskedTextBoxCallerId.Text.
                 Replace("(", "").Replace(")", "").Replace("-", "").Replace("_", "").Replace(" ", "");
-            row.Cells["ColumnCallRatio"].Value = detail.numericUpDownCallRatio.Value.ToString();
+            row.Cells["ColumnCallRatio"].Value = detail.numericUpDownCallRatio.Value.ToString(Settings.CultureInfo);
             // These formats must match the ParseExact patterns in LoadValues ("yyyy-MM-dd" for
             // dates, "HH:mm:ss" for times). Otherwise reopening an edited row fails to parse.
             row.Cells["ColumnBeginDate"].Value = detail.dateTimePickerBeginDate.Value.ToString("yyyy-MM-dd");
@@ -258,9 +258,10 @@ namespace DialerClient
                 "") d.dateTimePickerValidTimeEnd.Value = DateTime.ParseExact((string)row.Cells["ColumnValidTimeEnd"].Value, "HH:mm:ss", null);
             d.numericUpDownMaxCalls.Value = int.Parse((string)row.Cells["ColumnMaxCalls"].Value);
             d.numericUpDownAgents.Value = int.Parse((string)row.Cells["ColumnAgentCount"].Value);
-            // Drops the leading "1" added in UpdateValuesFromDetails. This throws if the cell
-            // value is an empty string or null.
-            d.maskedTextBoxLinkBack.Text = ((string)row.Cells["ColumnAgentSingleNumber"].Value).Substring(1);            
+            // Drops the leading "1" added in UpdateValuesFromDetails. An empty cell leaves the
+            // link-back number empty.
+            string linkBack = (string)row.Cells["ColumnAgentSingleNumber"].Value;
+            d.maskedTextBoxLinkBack.Text = linkBack == "" ? "" : linkBack.Substring(1);            
         }
 
         protected override void OnGridDoubleClick()

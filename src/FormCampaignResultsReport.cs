@@ -26,13 +26,13 @@ namespace DialerClient
             Dictionary<string, int> totals = new Dictionary<string, int>();
             foreach (string[] r in records)
             {
-                string campaign = r.Single(s => s.Split('=')[0] == "campaign_name").Split('=')[1];
+                string campaign = r.Single(s => s.Split('=')[0] == "campaign_name").Split(new char[] { '=' }, 2)[1];
                 int calls = int.Parse(r.Single(s => s.Split('=')[0] == "calls").Split('=')[1]);
                 totals[campaign] = (totals.ContainsKey(campaign) ? totals[campaign] : 0) + calls;
             }
             foreach (string[] r in records)
             {
-                string campaign = r.Single(s => s.Split('=')[0] == "campaign_name").Split('=')[1];
+                string campaign = r.Single(s => s.Split('=')[0] == "campaign_name").Split(new char[] { '=' }, 2)[1];
                 int calls = int.Parse(r.Single(s => s.Split('=')[0] == "calls").Split('=')[1]);
                 DataGridViewRow row = dataGridViewReport.Rows[dataGridViewReport.Rows.Add()];
                 row.Cells["ColumnCampaign"].Value = campaign;

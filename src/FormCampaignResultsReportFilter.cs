@@ -29,7 +29,7 @@ namespace DialerClient
                     DataGridViewRow row = dataGridViewCampaign.Rows[dataGridViewCampaign.Rows.Add()];
                     row.Cells["ColumnSelected"].Value = true;
                     row.Cells["ColumnId"].Value = param.Single(s => s.Split('=')[0] == "campaign_id").Split('=')[1];
-                    row.Cells["ColumnName"].Value = param.Single(s => s.Split('=')[0] == "campaign_name").Split('=')[1];
+                    row.Cells["ColumnName"].Value = param.Single(s => s.Split('=')[0] == "campaign_name").Split(new char[] { '=' }, 2)[1];
                 }
             }
         }

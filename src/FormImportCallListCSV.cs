@@ -70,7 +70,8 @@ namespace DialerClient
         void Imported(string[] split)
         {
             // The progress form was created on the worker thread, so it has to be closed through
-            // its own Invoke.
+            // its own Invoke, once the worker has put it on screen.
+            SpinWait.SpinUntil(() => working != null && working.Started);
             working.Invoke(new MethodInvoker(() => working.Close()));
             working = null;
             importing = false;
@@ -510,12 +511,17 @@ namespace DialerClient
             totalSize = 0;
             while (parser != ParserStage.Finish)
             {
-                // At end of stream no new character is read. The previous character is examined
-                // again, and the EndOfStream checks finish the record.
-                if (!reader.EndOfStream)
+                // At end of stream no new character is read. A '\n' is examined in its place, and
+                // the end checks finish the record, so the last field is kept whole.
+                bool end = reader.EndOfStream;
+                if (!end)
                 {
                     read = (char)reader.Read();
                     totalSize++;
+                }
+                else
+                {
+                    read = '\n';
                 }
                 switch (parser)
                 {
@@ -529,7 +535,7 @@ namespace DialerClient
                         {
                             fields.Add("");
                         }
-                        else if (read == '\n' || reader.EndOfStream)
+                        else if (read == '\n' || end)
                         {
                             fields.Add("");
                             parser = ParserStage.Finish;
@@ -547,7 +553,7 @@ namespace DialerClient
                             fieldSize = 0;
                             parser = ParserStage.Start;
                         }
-                        else if (read == '\n' || reader.EndOfStream)
+                        else if (read == '\n' || end)
                         {
                             fields.Add(new string(aux, 0, fieldSize));
                             fieldSize = 0;
@@ -561,7 +567,7 @@ namespace DialerClient
                     case ParserStage.ValidQuote:
                         // An unclosed quote at the end of the file ends the record without adding
                         // the partial field.
-                        if (reader.EndOfStream)
+                        if (end)
                         {
                             parser = ParserStage.Finish;
                         }
@@ -583,7 +589,7 @@ namespace DialerClient
                         {
                             parser = ParserStage.Start;
                         }
-                        else if (read == '\n' || reader.EndOfStream)
+                        else if (read == '\n' || end)
                         {
                             parser = ParserStage.Finish;
                         }

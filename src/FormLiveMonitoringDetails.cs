@@ -211,7 +211,7 @@ namespace DialerClient
                     labelPercent.Name = "labelPercent" + item[0];
                     labelPercent.Size = new Size(136, 13);
                     labelPercent.Parent = group;
-                    labelPercent.Text = (int)(((double)(inactiveCount - validPhoneCount) / inactiveCount) * 100) + " % - " + (inactiveCount - validPhoneCount).ToString() + "/" + inactiveCount;
+                    labelPercent.Text = (inactiveCount == 0 ? 0 : (int)(((double)(inactiveCount - validPhoneCount) / inactiveCount) * 100)) + " % - " + (inactiveCount - validPhoneCount).ToString() + "/" + inactiveCount;
                     labelPercent.Top = 20;
                     labelPercent.Left = 6;
                     group.Controls.Add(labelPercent);
@@ -402,10 +402,11 @@ namespace DialerClient
 
                         // Called is kept on the LiveCallList in the group's Tag. The label and the
                         // bar are found through the id-based control names set in
-                        // GetCallListDetail.
+                        // GetCallListDetail. The bar stops at its maximum when more calls come than
+                        // the list counted at load, such as retried numbers.
                         list.Called++;
                         ((Label)callLists[i].Controls["labelPercent" + list.Id.ToString()]).Text = (int)(((double)list.Called / list.Total) * 100) + " % - " + list.Called.ToString() + "/" + list.Total.ToString();
-                        ((ProgressBar)callLists[i].Controls["progressBar" + list.Id.ToString()]).Value = list.Called;
+                        ((ProgressBar)callLists[i].Controls["progressBar" + list.Id.ToString()]).Value = Math.Min(list.Called, list.Total);
                         break;
                     }
 

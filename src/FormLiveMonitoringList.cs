@@ -28,7 +28,7 @@ namespace DialerClient
                     string[] text = split[i].Split(';');
                     DataGridViewRow row = dataGridViewCampaigns.Rows[dataGridViewCampaigns.Rows.Add()];
                     row.Cells["ColumnId"].Value = text.Where(s => s.IndexOf("id=") == 0).Single().Split('=')[1];
-                    row.Cells["ColumnName"].Value = text.Where(s => s.IndexOf("name=") == 0).Single().Split('=')[1];
+                    row.Cells["ColumnName"].Value = text.Where(s => s.IndexOf("name=") == 0).Single().Split(new char[] { '=' }, 2)[1];
                     row.Cells["ColumnStatus"].Value = text.Where(s => s.IndexOf("campaignstatus_name=") == 0).Single().Split('=')[1];
                     row.Cells["ColumnAgentCount"].Value = text.Where(s => s.IndexOf("agentcount=") == 0).Single().Split('=')[1];
                     row.Cells["ColumnCallRatio"].Value = text.Where(s => s.IndexOf("callratio=") == 0).Single().Split('=')[1];

@@ -72,10 +72,10 @@ namespace DialerClient
             }
             else
             {
-                // Disconnects before calling Logoff(false), so the "quit" in Logoff is sent only
-                // if the connection still reports itself connected.
-                ServerConnection.get().Disconnect();
+                // Calls Logoff(false) before disconnecting, so the "quit" in Logoff is sent while
+                // the connection is still up.
                 this.Logoff(false);
+                ServerConnection.get().Disconnect();
             }
         }
 

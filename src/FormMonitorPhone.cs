@@ -70,6 +70,12 @@ namespace DialerClient
             string command = "monitor_call$" + phone + "$";
             if (radioButtonRegistered.Checked)
             {
+                // The server may have sent no registered phones, so none can be selected.
+                if (comboBoxRegistered.SelectedItem == null)
+                {
+                    MessageBox.Show("Please select a registered phone.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    return;
+                }
                 command += "1$";
                 command += ((Phone)comboBoxRegistered.SelectedItem).Number;
             }

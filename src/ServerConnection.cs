@@ -154,21 +154,29 @@ namespace DialerClient
         Semaphore s = new Semaphore(1, 1);
         /// <summary>
         /// Polls once a second and reads only when bytes are waiting, so a reply can wait up to a
-        /// second. The loop never exits.
+        /// second. The loop never exits: a socket that throws, such as after a reset, is kept only
+        /// in LastError, and the next connection is read again.
         /// </summary>
         private void bw_DoWork(object sender, DoWorkEventArgs e)
         {
             while (true)
             {
-                if (client != null)
+                try
                 {
-                    if (client.Connected == true)
+                    if (client != null)
                     {
-                        if (client.Available > 0)
+                        if (client.Connected == true)
                         {
-                            Receive();
+                            if (client.Available > 0)
+                            {
+                                Receive();
+                            }
                         }
                     }
+                }
+                catch (Exception ex)
+                {
+                    error = ex.Message;
                 }
                 Thread.Sleep(1000);
             }
@@ -219,6 +227,9 @@ namespace DialerClient
             connectDone = new ManualResetEvent(false);
             sendDone = new ManualResetEvent(false);
             receiveDone = new ManualResetEvent(false);
+            // The socket of an earlier connection is released before the new one is made.
+            if (client != null)
+                client.Close();
             client = new Socket(AddressFamily.InterNetwork,SocketType.Stream, ProtocolType.Tcp);
             client.BeginConnect(address, port, new AsyncCallback(ConnectCallback), client);
             connectDone.WaitOne();
@@ -297,7 +308,7 @@ namespace DialerClient
                 var encrypted = Security.Encrypt(text, false);
 
                 byte[] byteData = System.Text.Encoding.ASCII.GetBytes(encrypted + "\n");
-                sendDone = new ManualResetEvent(false);
+                sendDone.Reset();
                 client.BeginSend(byteData, 0, byteData.Length, 0, new AsyncCallback(SendCallback), client);
                 sendDone.WaitOne();
             }
@@ -328,7 +339,7 @@ namespace DialerClient
 
         public void Receive()
         {
-            receiveDone = new ManualResetEvent(false);
+            receiveDone.Reset();
             var rt = new ReceivedText();
             rt.Text = "";
             client.BeginReceive(buffer, 0, bufferSize, 0, new AsyncCallback(ReceiveCallback), rt);
@@ -339,7 +350,8 @@ namespace DialerClient
 
         /// <summary>
         /// A read that does not end in '\n' holds a partial line. It is appended to the state and
-        /// reading continues with the same state until a chunk ends in '\n'.
+        /// reading continues with the same state until a chunk ends in '\n' or the connection
+        /// closes.
         /// </summary>
         private void ReceiveCallback(IAsyncResult ar)
         {
@@ -408,6 +420,12 @@ namespace DialerClient
                             s.Release();
                         }
                     }
+                }
+                else
+                {
+                    // No bytes: the server closed the connection, even in the middle of a line,
+                    // so the waiting Receive is released.
+                    receiveDone.Set();
                 }
             }
             catch (Exception e)

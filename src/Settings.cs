@@ -58,8 +58,14 @@ namespace DialerClient
             // No external DTDs or entities are fetched while parsing.
             innerDoc.XmlResolver = null;
             var reader = new StreamReader("settings.xml");
-            innerDoc.Load(reader);
-            reader.Close();
+            try
+            {
+                innerDoc.Load(reader);
+            }
+            finally
+            {
+                reader.Close();
+            }
         }
 
         /// <summary>

@@ -30,7 +30,7 @@ namespace DialerClient.Tests
             File.WriteAllText(file, "First Name,Last Name,Home Phone,Cell Phone,Id\n" +
                 "John,Smith,555-301-0001,5553010002,A1\n" +
                 "Mary,Jones,555301000,5553010003,A2\n" +
-                "Bob,Brown,5553010001,,A3\n");
+                "Bob,Brown,5553010001,,\"A3\"");
             Ui.ClickMenu("importCallListCSVToolStripMenuItem");
             FormImportCallListCSV import = Ui.Find<FormImportCallListCSV>();
             Ui.ChooseFile(import, "buttonBrowse", "openFileDialogCSV", file);
@@ -57,9 +57,12 @@ namespace DialerClient.Tests
             Ui.Until(() => Ui.Run(() => Application.OpenForms.OfType<FormImportCallListCSV>().Count()) == 2);
             FormImportCallListCSV again = Ui.Run(() => Application.OpenForms.OfType<FormImportCallListCSV>().Last());
             Ui.Run(() => import.Close());
+            File.WriteAllText(file, "First Name,Last Name,Home Phone,Cell Phone,Id\nAnn,Lee,5553010004,,A4");
             Ui.ChooseFile(again, "buttonBrowse", "openFileDialogCSV", file);
             Assert.Equal("Last Name", Ui.Run(() => Ui.Field<ComboBox>(again, "comboBoxLastName").Text));
             Assert.Equal(new[] { "Home Phone", "Cell Phone" }, Ui.Rows(again, "dataGridViewPhones").Select(r => r["ColumnPhone"]));
+            Ui.Run(() => Ui.Field<Button>(again, "buttonPreview").PerformClick());
+            Assert.Equal("A4", Ui.Rows(again, "dataGridViewPreview").Single()["ColumnExternalId"]);
             Ui.Run(() => again.Close());
         }
 

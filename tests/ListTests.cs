@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -28,9 +29,12 @@ namespace DialerClient.Tests
             detail = Ui.Find<FormCampaignDetail>();
             Ui.Until(() => Ui.Run(() => detail.comboBoxType.Items.Count) == 3);
             Assert.Equal("Press 1", Ui.Run(() => detail.comboBoxType.SelectedItem.ToString()));
+            // A user whose culture writes "2,5" for the call ratio reopens the edited campaign.
+            CultureInfo.DefaultThreadCurrentCulture = new CultureInfo("de-DE");
             Ui.Run(() =>
             {
-                detail.textBoxName.Text = "Spring sale";
+                detail.textBoxName.Text = "Spring sale=50%";
+                detail.numericUpDownCallRatio.Value = 2.5m;
                 detail.dateTimePickerBeginDate.Value = new DateTime(2027, 1, 5);
                 detail.dateTimePickerEndDate.Value = new DateTime(2027, 2, 6);
                 detail.dateTimePickerValidTimeBegin.Value = new DateTime(2027, 1, 1, 8, 30, 0);
@@ -38,10 +42,21 @@ namespace DialerClient.Tests
             });
             Ui.Click(detail, "buttonOk");
             Ui.Until(() => !Ui.Run(() => detail.Visible));
+            try
+            {
+                Ui.Post(() => Ui.Field<Button>(list, "buttonEdit").PerformClick());
+                detail = Ui.Find<FormCampaignDetail>();
+                Assert.Equal(2.5m, Ui.Run(() => detail.numericUpDownCallRatio.Value));
+                Ui.Run(() => detail.Close());
+            }
+            finally
+            {
+                CultureInfo.DefaultThreadCurrentCulture = null;
+            }
 
             list = Ui.OpenList<FormCampaignList>("campaignsToolStripMenuItem", "get_campaigns$");
             var row = Ui.Rows(list).Single(r => r["ColumnId"] == id);
-            Assert.Equal("Spring sale", row["ColumnName"]);
+            Assert.Equal("Spring sale=50%", row["ColumnName"]);
             Assert.Equal("Press 1", row["ColumnCampaignTypeName"]);
             Assert.Equal("Stopped", row["ColumnCampaignStatusName"]);
             Assert.Equal("5551234567", row["ColumnCallerId"]);
@@ -52,7 +67,7 @@ namespace DialerClient.Tests
 
             Ui.Select(list, "ColumnId", id);
             Ui.Click(list, "buttonDelete");
-            Assert.Equal("Are you sure you want to delete 'Spring sale'?", Ui.CloseMessageBox(button: "Yes"));
+            Assert.Equal("Are you sure you want to delete 'Spring sale=50%'?", Ui.CloseMessageBox(button: "Yes"));
             Ui.Until(() => Ui.Rows(list).All(r => r["ColumnId"] != id));
             list = Ui.OpenList<FormCampaignList>("campaignsToolStripMenuItem", "get_campaigns$");
             Assert.DoesNotContain(Ui.Rows(list), r => r["ColumnId"] == id);

@@ -1,6 +1,9 @@
 using System;
 using System.Drawing;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -79,11 +82,26 @@ namespace DialerClient.Tests
                     text = Ui.CloseMessageBox(200);
                 } while (!text.StartsWith("Connection to the server has been lost"));
                 Ui.Until(() => Ui.Status() == "Offline");
+
+                // A server that closes in the middle of a reply leaves later replies readable.
+                TcpListener cut = new TcpListener(IPAddress.Loopback, 3134);
+                cut.Server.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
+                cut.Start();
+                FormLogin login = Ui.Login("acme", "acme123");
+                using (TcpClient peer = cut.AcceptTcpClient())
+                {
+                    peer.GetStream().ReadByte();
+                    peer.GetStream().Write(new byte[] { 65, 66 }, 0, 2);
+                    Thread.Sleep(2500);
+                }
+                cut.Stop();
+                Ui.Run(() => login.Close());
             }
             finally
             {
                 Ui.StartServer();
             }
+            Ui.LoginAcme();
         }
     }
 }

@@ -51,6 +51,9 @@ namespace DialerClient.Tests
             Ui.Until(() => Ui.Run(() => Ui.Field<Button>(detail, "buttonAddRecordWithPhone").Enabled));
             Ui.Run(() => Ui.Field<Button>(detail, "buttonAddRecordWithPhone").PerformClick());
 
+            // Nothing is recorded yet; the recording is saved in the user's folder, whose path
+            // holds a space in the tests.
+            Assert.False(Ui.Run(() => Ui.Field<Button>(detail, "buttonListen").Enabled));
             Ui.Run(() => Ui.Field<Button>(detail, "buttonRecord").PerformClick());
             System.Threading.Thread.Sleep(1000);
             Ui.Run(() => Ui.Field<Button>(detail, "buttonRecord").PerformClick());
@@ -62,6 +65,10 @@ namespace DialerClient.Tests
             Ui.Run(() => Ui.Field<Button>(detail, "buttonUp").PerformClick());
             string[] saved = Steps(detail);
             Assert.Equal(new[] { "1", "2", "3", "5", "4" }, saved.Select(s => s.Split(':')[0]));
+            Ui.Run(() => detail.textBoxName.Text = "Greeting; hi");
+            Ui.Click(detail, "buttonOk");
+            Assert.Equal("The name, description and texts can not contain ';' or '$'.", Ui.CloseMessageBox());
+            Ui.Run(() => detail.textBoxName.Text = "Greeting=hi");
             Ui.Click(detail, "buttonOk");
             Ui.Until(() => !Ui.Run(() => detail.Visible), 30);
 
@@ -69,7 +76,7 @@ namespace DialerClient.Tests
             Assert.Equal("RIFF sound", File.ReadAllText(Sounds + file + "_source"));
             Assert.Equal("RIFF", new string(File.ReadAllText(Sounds + rec + "_source").Take(4).ToArray()));
 
-            string id = Ui.Rows(list).Single(r => r["ColumnName"] == "Greeting")["ColumnId"];
+            string id = Ui.Rows(list).Single(r => r["ColumnName"] == "Greeting=hi")["ColumnId"];
             detail = OpenMessage(id);
             Ui.Until(() => Steps(detail).Length == 5);
             Assert.Equal(saved, Steps(detail));
@@ -85,6 +92,7 @@ namespace DialerClient.Tests
             Ui.Run(() => detail.Close());
 
             list = Ui.Find<FormCallScriptMessageList>();
+            Assert.Equal("Greeting=hi", Ui.Rows(list).Single(r => r["ColumnId"] == id)["ColumnName"]);
             Ui.Select(list, "ColumnId", id);
             Ui.Click(list, "buttonDelete");
             Ui.CloseMessageBox(button: "Yes");

@@ -22,7 +22,7 @@ namespace DialerClient.Tests
                 if (done)
                     return;
                 Ui.AddCampaign("Reported");
-                Ui.ImportCsv("Reported", "Reported list", "First Name,Last Name,Phone,Id\nAnn,Lee,5557010011,R1\nTom,Ray,5557010022,R2\nSue,Kim,5557010033,\n");
+                Ui.ImportCsv("Reported", "Reported list", "First Name,Last Name,Phone,Id\nAnn,Lee,5557010011,R1\nTom,Ray,5557010022,R2\nSue,Kim,5557010033,");
                 Ui.ClickMenu("liveMonitoringToolStripMenuItem");
                 FormLiveMonitoringList list = Ui.Find<FormLiveMonitoringList>();
                 Ui.Click(list, "buttonRefresh");

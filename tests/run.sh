@@ -7,4 +7,6 @@ dotnet build stubs/DialerServer -nologo -v q
 dotnet build tests -nologo -v q
 runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 cd tests/bin/Debug/net48
-MONO_IOMAP=all xvfb-run -a -s "-screen 0 1280x900x24" mono "$runner" DialerClient.Tests.dll -parallel none -noappdomain
+# The message window records into the user's folder; here its path holds a space.
+mkdir -p "user home"
+HOME="$PWD/user home" MONO_IOMAP=all xvfb-run -a -s "-screen 0 1280x900x24" mono "$runner" DialerClient.Tests.dll -parallel none -noappdomain
