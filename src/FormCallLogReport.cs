@@ -1,13 +1,8 @@
-using Microsoft.CSharp.RuntimeBinder;
 using System;
 using System.ComponentModel;
 using System.Data;
-using System.Deployment.Application;
 using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Runtime.CompilerServices;
-using System.Security.Policy;
 using System.Threading;
 using System.Windows.Forms;
 
@@ -15,7 +10,6 @@ namespace DialerClient
 {
     public partial class FormCallLogReport : Form
     {
-        // Fields
         private bool loaded;
         private FormWorking working;
     
@@ -28,7 +22,6 @@ namespace DialerClient
             worker.RunWorkerAsync();
         }
     
-        // Methods
         private void BuildReport(string[] split)
         {
             bool flag = false;

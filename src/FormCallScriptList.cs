@@ -10,7 +10,6 @@ namespace DialerClient
     /// </summary>
     public partial class FormCallScriptList : FormListAncestor
     {
-        // Fields
         private System.ComponentModel.IContainer components = null;
         private Button buttonTest;
         private DataGridViewTextBoxColumn ColumnId;
@@ -20,7 +19,6 @@ namespace DialerClient
         private DataGridViewTextBoxColumn ColumnAutoTransfer;
         private DataGridViewTextBoxColumn ColumnUseMusicOnHold;
 
-        // Constructors
         public FormCallScriptList()
         {
             InitializeComponent();
@@ -30,7 +28,6 @@ namespace DialerClient
             dataGridViewList.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
         }
 
-        // Inherited
         protected override string EntityName()
         {
             return "callscript";

@@ -1,14 +1,10 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.CompilerServices;
 using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using System.Threading;
-using System.Dynamic;
-using System.Linq.Expressions;
-using Microsoft.CSharp.RuntimeBinder;
 
 namespace DialerClient
 {

@@ -23,7 +23,7 @@ namespace DialerClient
             this.agentCount = agentCount;
             this.callRatio = callRatio;
             InitializeComponent();
-            ServerConnection.@get().Received += new OnReceiveEventHandler(Received);
+            ServerConnection.get().Received += new OnReceiveEventHandler(Received);
 
         }
 
@@ -298,7 +298,7 @@ namespace DialerClient
             // The trailing "$2" is the status value sent for the list.
             waitingUnusable = true;
             LiveCallList list = (LiveCallList)((Control)sender).Tag;
-            ServerConnection.@get().Send("update_calllist_status$" + list.Id.ToString() + "$2");
+            ServerConnection.get().Send("update_calllist_status$" + list.Id.ToString() + "$2");
         }
 
         void CampaignPhoneCountStatus(string[] message)
@@ -505,11 +505,11 @@ namespace DialerClient
         /// </summary>
         private void FormLiveMonitoringDetails_Load(object sender, EventArgs e)
         {
-            ServerConnection.@get().Send("get_connected_agents$" + campaignId.ToString());
-            ServerConnection.@get().Send("get_current_calls$" + campaignId.ToString());
-            ServerConnection.@get().Send("get_day_status$" + campaignId.ToString());
-            ServerConnection.@get().Send("get_calllist_detail$" + campaignId.ToString());
-            ServerConnection.@get().Send("get_campaign_status_id$" + campaignId.ToString());
+            ServerConnection.get().Send("get_connected_agents$" + campaignId.ToString());
+            ServerConnection.get().Send("get_current_calls$" + campaignId.ToString());
+            ServerConnection.get().Send("get_day_status$" + campaignId.ToString());
+            ServerConnection.get().Send("get_calllist_detail$" + campaignId.ToString());
+            ServerConnection.get().Send("get_campaign_status_id$" + campaignId.ToString());
         }
 
         private void buttonCallRatio_Click(object sender, EventArgs e)
@@ -524,7 +524,7 @@ namespace DialerClient
             {
                 agentCount = (int)form.numericUpDownAgents.Value;
                 callRatio = (float)form.numericUpDownCallRatio.Value;
-                ServerConnection.@get().Send("update_campaign_callratio$" + campaignId.ToString() + "$" + form.numericUpDownCallRatio.Value.ToString() + "$" + form.numericUpDownAgents.Value.ToString());
+                ServerConnection.get().Send("update_campaign_callratio$" + campaignId.ToString() + "$" + form.numericUpDownCallRatio.Value.ToString() + "$" + form.numericUpDownAgents.Value.ToString());
                 updatedCallRatio = true;
             }
 
@@ -547,20 +547,20 @@ namespace DialerClient
         private void buttonStart_Click(object sender, EventArgs e)
         {
             // "1" is the status that UpdateCampaignStatus shows as Ready.
-            ServerConnection.@get().Send("set_campaignstatus$" + campaignId.ToString() + "$1");
+            ServerConnection.get().Send("set_campaignstatus$" + campaignId.ToString() + "$1");
         }
 
         private void buttonStop_Click(object sender, EventArgs e)
         {
             // "6" is the status that UpdateCampaignStatus shows as Stopped.
-            ServerConnection.@get().Send("set_campaignstatus$" + campaignId.ToString() + "$6");
+            ServerConnection.get().Send("set_campaignstatus$" + campaignId.ToString() + "$6");
         }
 
         private void FormLiveMonitoringDetails_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Unsubscribing here releases this form from the connection's Received event, which
             // the constructor subscribed to.
-            ServerConnection.@get().Received -= Received;
+            ServerConnection.get().Received -= Received;
         }
     }
 }

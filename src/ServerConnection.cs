@@ -1,4 +1,3 @@
-using DialerClient.Properties;
 using MySql.Data.MySqlClient;
 using System;
 using System.Collections.Generic;
@@ -9,7 +8,6 @@ using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 using System.Timers;
-using System.Windows;
 using System.Windows.Forms;
 
 namespace DialerClient
