@@ -62,7 +62,7 @@ namespace DialerClient
         {
             bool anyCall = false;
             int totalCalls = 0, totalCallDuration = 0, totalTransferDuration = 0;
-            decimal totalRoundedCost = 0, totalRoundedTransferCost = 0;
+            decimal totalCost = 0, totalTransferCost = 0;
 
             this.SuspendLayout();
 
@@ -99,7 +99,7 @@ namespace DialerClient
                         // The total adds the unrounded cost, so the total row is rounded once from
                         // exact sums and may differ by a cent from the sum of the rounded row
                         // values.
-                        totalRoundedCost += cost;
+                        totalCost += cost;
                         // Rounds to cents by looking at the third and fourth decimal places only,
                         // so it assumes costs carry at most four decimals. Example: 1.2350 gives
                         // 1235 % 100 = 35, under 50, so it drops to 1.2300; 1.2350 is not rounded
@@ -118,7 +118,7 @@ namespace DialerClient
                         }
                         row.Cells["ColumnCost"].Value = string.Format("{0:$#,##0.00}", cost);
                         decimal transferCost = decimal.Parse(s.Where(x => x.Split('=')[0] == "transfercost").Single().Split('=')[1]);
-                        totalRoundedTransferCost += transferCost;
+                        totalTransferCost += transferCost;
                         if ((transferCost * 10000) % 100 >= 50)
                         {
                             transferCost += (100 - ((transferCost * 10000) % 100)) / 10000;
@@ -143,33 +143,33 @@ namespace DialerClient
                     row.Cells["ColumnCampaignStatus"].Value = "";
                     row.Cells["ColumnCallListStatus"].Value = "";
                     row.Cells["ColumnCalls"].Value = string.Format("{0:#,##0}", totalCalls);
-                    int totalCallMinuites = totalCallDuration / 60;
+                    int totalCallMinutes = totalCallDuration / 60;
                     int totalCallSeconds = totalCallDuration % 60;
-                    row.Cells["ColumnDuration"].Value = string.Format("{0:#,##0}", totalCallMinuites) + ":" + string.Format("{0:00}", totalCallSeconds);
-                    totalCallMinuites = totalTransferDuration / 60;
+                    row.Cells["ColumnDuration"].Value = string.Format("{0:#,##0}", totalCallMinutes) + ":" + string.Format("{0:00}", totalCallSeconds);
+                    totalCallMinutes = totalTransferDuration / 60;
                     totalCallSeconds = totalTransferDuration % 60;
-                    row.Cells["ColumnTransferDuration"].Value = string.Format("{0:#,##0}", totalCallMinuites) + ":" + string.Format("{0:00}", totalCallSeconds);
+                    row.Cells["ColumnTransferDuration"].Value = string.Format("{0:#,##0}", totalCallMinutes) + ":" + string.Format("{0:00}", totalCallSeconds);
                     // Same cent rounding as each row, applied to the exact sum. Example: rows of
                     // 0.0030 and 0.0030 each show $0.00, but their sum 0.0060 shows $0.01.
-                    if ((totalRoundedCost * 10000) % 100 >= 50)
+                    if ((totalCost * 10000) % 100 >= 50)
                     {
-                        totalRoundedCost += (100 - ((totalRoundedCost * 10000) % 100)) / 10000;
+                        totalCost += (100 - ((totalCost * 10000) % 100)) / 10000;
                     }
                     else
                     {
-                        totalRoundedCost -= ((totalRoundedCost * 10000) % 100) / 10000;
+                        totalCost -= ((totalCost * 10000) % 100) / 10000;
                     }
-                    row.Cells["ColumnCost"].Value = string.Format("{0:$#,##0.00}", totalRoundedCost);
-                    if ((totalRoundedTransferCost * 10000) % 100 >= 50)
+                    row.Cells["ColumnCost"].Value = string.Format("{0:$#,##0.00}", totalCost);
+                    if ((totalTransferCost * 10000) % 100 >= 50)
                     {
-                        totalRoundedTransferCost += (100 - ((totalRoundedTransferCost * 10000) % 100)) / 10000;
+                        totalTransferCost += (100 - ((totalTransferCost * 10000) % 100)) / 10000;
                     }
                     else
                     {
-                        totalRoundedTransferCost -= ((totalRoundedTransferCost * 10000) % 100) / 10000;
+                        totalTransferCost -= ((totalTransferCost * 10000) % 100) / 10000;
                     }
-                    row.Cells["ColumnTransferCost"].Value = string.Format("{0:$#,##0.00}", totalRoundedTransferCost);
-                    row.Cells["ColumnTotalCost"].Value = string.Format("{0:$#,##0.00}", totalRoundedCost + totalRoundedTransferCost);
+                    row.Cells["ColumnTransferCost"].Value = string.Format("{0:$#,##0.00}", totalTransferCost);
+                    row.Cells["ColumnTotalCost"].Value = string.Format("{0:$#,##0.00}", totalCost + totalTransferCost);
                     row.Cells["ColumnRate"].Value = "";
                 }
             }

@@ -24,7 +24,7 @@ namespace DialerClient
     
         private void BuildReport(string[] split)
         {
-            bool flag = false;
+            bool anyCall = false;
             this.dataGridViewCallLog.SuspendLayout();
             try
             {
@@ -35,31 +35,31 @@ namespace DialerClient
                 {
                     if (split[i] != "")
                     {
-                        flag = true;
+                        anyCall = true;
                         // Each record is "key=value" pairs joined by ';'. Single() throws if a key
                         // is missing or repeated, and Split('=')[1] keeps only the text up to a
                         // second '=', so a value holding '=' is cut short.
-                        string[] strArray = split[i].Split(';');
+                        string[] fields = split[i].Split(';');
                         DataGridViewRow row = this.dataGridViewCallLog.Rows[this.dataGridViewCallLog.Rows.Add()];
-                        row.Cells["ColumnCallPhoneNumber"].Value = this.ReplaceNull(strArray.Where(s => s.Split('=')[0] == "callphone_number").Single().Split('=')[1]);
+                        row.Cells["ColumnCallPhoneNumber"].Value = this.ReplaceNull(fields.Where(s => s.Split('=')[0] == "callphone_number").Single().Split('=')[1]);
 
-                        row.Cells["ColumnExternalId"].Value = this.ReplaceNull(strArray.Where(s => s.Split('=')[0] == "externalreference_id").Single().Split('=')[1]);
+                        row.Cells["ColumnExternalId"].Value = this.ReplaceNull(fields.Where(s => s.Split('=')[0] == "externalreference_id").Single().Split('=')[1]);
 
-                        row.Cells["ColumnDate"].Value = this.ReplaceNull(strArray.Where(s => s.Split('=')[0] == "date").Single().Split('=')[1]);
+                        row.Cells["ColumnDate"].Value = this.ReplaceNull(fields.Where(s => s.Split('=')[0] == "date").Single().Split('=')[1]);
 
-                        row.Cells["ColumnDuration"].Value = this.ReplaceNull(strArray.Where(s => s.Split('=')[0] == "duration").Single().Split('=')[1]);
+                        row.Cells["ColumnDuration"].Value = this.ReplaceNull(fields.Where(s => s.Split('=')[0] == "duration").Single().Split('=')[1]);
 
-                        row.Cells["ColumnTransferDuration"].Value = this.ReplaceNull(strArray.Where(s => s.Split('=')[0] == "transferduration").Single().Split('=')[1]);
+                        row.Cells["ColumnTransferDuration"].Value = this.ReplaceNull(fields.Where(s => s.Split('=')[0] == "transferduration").Single().Split('=')[1]);
 
-                        row.Cells["ColumnAgent"].Value = this.ReplaceNull(strArray.Where(s => s.Split('=')[0] == "agent_name").Single().Split('=')[1]);
+                        row.Cells["ColumnAgent"].Value = this.ReplaceNull(fields.Where(s => s.Split('=')[0] == "agent_name").Single().Split('=')[1]);
 
-                        row.Cells["ColumnReceivePhoneName"].Value = this.ReplaceNull(strArray.Where(s => s.Split('=')[0] == "receivephone_name").Single().Split('=')[1]);
+                        row.Cells["ColumnReceivePhoneName"].Value = this.ReplaceNull(fields.Where(s => s.Split('=')[0] == "receivephone_name").Single().Split('=')[1]);
 
-                        row.Cells["ColumnReceivePhoneNumber"].Value = this.ReplaceNull(strArray.Where(s => s.Split('=')[0] == "receivephone_number").Single().Split('=')[1]);
+                        row.Cells["ColumnReceivePhoneNumber"].Value = this.ReplaceNull(fields.Where(s => s.Split('=')[0] == "receivephone_number").Single().Split('=')[1]);
 
-                        row.Cells["ColumnAdditionalInformation"].Value = this.ReplaceNull(strArray.Where(s => s.Split('=')[0] == "additionalinformation").Single().Split('=')[1]);
+                        row.Cells["ColumnAdditionalInformation"].Value = this.ReplaceNull(fields.Where(s => s.Split('=')[0] == "additionalinformation").Single().Split('=')[1]);
 
-                        row.Cells["ColumnResult"].Value = this.ReplaceNull(strArray.Where(s => s.Split('=')[0] == "calllogresult_name").Single().Split('=')[1]);
+                        row.Cells["ColumnResult"].Value = this.ReplaceNull(fields.Where(s => s.Split('=')[0] == "calllogresult_name").Single().Split('=')[1]);
 
                     }
                 }
@@ -68,7 +68,7 @@ namespace DialerClient
             {
                 this.dataGridViewCallLog.ResumeLayout();
             }
-            if (!flag)
+            if (!anyCall)
             {
                 MessageBox.Show("No calls were made with the given restrictions.", "Information", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
@@ -254,15 +254,15 @@ namespace DialerClient
             this.working.ShowDialog();
         }
     
-        private string ReplaceNull(string ReplaceNullInputString)
+        private string ReplaceNull(string text)
         {
             // The server writes a missing value as the literal text "null", which is shown as
             // "N/A".
-            if (ReplaceNullInputString == "null")
+            if (text == "null")
             {
                 return "N/A";
             }
-            return ReplaceNullInputString;
+            return text;
         }
     
     }

@@ -52,8 +52,8 @@ namespace DialerClient
             this.numericUpDownDurationMaximum = new System.Windows.Forms.NumericUpDown();
             this.checkBoxDurationMinimum = new System.Windows.Forms.CheckBox();
             this.numericUpDownDurationMinimum = new System.Windows.Forms.NumericUpDown();
-            this.label2 = new System.Windows.Forms.Label();
-            this.label1 = new System.Windows.Forms.Label();
+            this.labelEndDate = new System.Windows.Forms.Label();
+            this.labelBeginDate = new System.Windows.Forms.Label();
             this.dateTimePickerEnd = new System.Windows.Forms.DateTimePicker();
             this.dateTimePickerBegin = new System.Windows.Forms.DateTimePicker();
             this.labelPhone = new System.Windows.Forms.Label();
@@ -358,8 +358,8 @@ namespace DialerClient
             this.groupBoxMain.Controls.Add(this.numericUpDownDurationMaximum);
             this.groupBoxMain.Controls.Add(this.checkBoxDurationMinimum);
             this.groupBoxMain.Controls.Add(this.numericUpDownDurationMinimum);
-            this.groupBoxMain.Controls.Add(this.label2);
-            this.groupBoxMain.Controls.Add(this.label1);
+            this.groupBoxMain.Controls.Add(this.labelEndDate);
+            this.groupBoxMain.Controls.Add(this.labelBeginDate);
             this.groupBoxMain.Controls.Add(this.dateTimePickerEnd);
             this.groupBoxMain.Controls.Add(this.dateTimePickerBegin);
             this.groupBoxMain.Controls.Add(this.labelPhone);
@@ -417,23 +417,23 @@ namespace DialerClient
             this.numericUpDownDurationMinimum.TabIndex = 8;
             this.toolTipHint.SetToolTip(this.numericUpDownDurationMinimum, "Duration of call in seconds");
             // 
-            // label2
+            // labelEndDate
             // 
-            this.label2.AutoSize = true;
-            this.label2.Location = new System.Drawing.Point(6, 77);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(50, 13);
-            this.label2.TabIndex = 7;
-            this.label2.Text = "End date";
+            this.labelEndDate.AutoSize = true;
+            this.labelEndDate.Location = new System.Drawing.Point(6, 77);
+            this.labelEndDate.Name = "labelEndDate";
+            this.labelEndDate.Size = new System.Drawing.Size(50, 13);
+            this.labelEndDate.TabIndex = 7;
+            this.labelEndDate.Text = "End date";
             // 
-            // label1
+            // labelBeginDate
             // 
-            this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(6, 51);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(58, 13);
-            this.label1.TabIndex = 6;
-            this.label1.Text = "Begin date";
+            this.labelBeginDate.AutoSize = true;
+            this.labelBeginDate.Location = new System.Drawing.Point(6, 51);
+            this.labelBeginDate.Name = "labelBeginDate";
+            this.labelBeginDate.Size = new System.Drawing.Size(58, 13);
+            this.labelBeginDate.TabIndex = 6;
+            this.labelBeginDate.Text = "Begin date";
             // 
             // dateTimePickerEnd
             // 
@@ -514,8 +514,8 @@ namespace DialerClient
         private System.Windows.Forms.GroupBox groupBoxMain;
         private System.Windows.Forms.Label labelPhone;
         private System.Windows.Forms.Button buttonOk;
-        private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label labelEndDate;
+        private System.Windows.Forms.Label labelBeginDate;
         private System.Windows.Forms.DataGridViewTextBoxColumn ColumnReceivePhoneId;
         private System.Windows.Forms.DataGridViewCheckBoxColumn ColumnReceivePhoneSelected;
         private System.Windows.Forms.DataGridViewTextBoxColumn ColumnReceivePhoneName;

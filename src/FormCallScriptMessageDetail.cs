@@ -478,7 +478,7 @@ namespace DialerClient
             this.buttonRemove = new System.Windows.Forms.Button();
             this.panelName = new System.Windows.Forms.Panel();
             this.textBoxDescription = new System.Windows.Forms.TextBox();
-            this.label1 = new System.Windows.Forms.Label();
+            this.labelDescription = new System.Windows.Forms.Label();
             this.textBoxName = new System.Windows.Forms.TextBox();
             this.labelName = new System.Windows.Forms.Label();
             this.groupBoxUploadFile = new System.Windows.Forms.GroupBox();
@@ -684,7 +684,7 @@ namespace DialerClient
             // panelName
             // 
             this.panelName.Controls.Add(this.textBoxDescription);
-            this.panelName.Controls.Add(this.label1);
+            this.panelName.Controls.Add(this.labelDescription);
             this.panelName.Controls.Add(this.textBoxName);
             this.panelName.Controls.Add(this.labelName);
             this.panelName.Dock = System.Windows.Forms.DockStyle.Top;
@@ -703,14 +703,14 @@ namespace DialerClient
             this.textBoxDescription.TabIndex = 3;
             this.toolTipHint.SetToolTip(this.textBoxDescription, "Description of message, for your reference only");
             // 
-            // label1
+            // labelDescription
             // 
-            this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(12, 41);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(60, 13);
-            this.label1.TabIndex = 2;
-            this.label1.Text = "Description";
+            this.labelDescription.AutoSize = true;
+            this.labelDescription.Location = new System.Drawing.Point(12, 41);
+            this.labelDescription.Name = "labelDescription";
+            this.labelDescription.Size = new System.Drawing.Size(60, 13);
+            this.labelDescription.TabIndex = 2;
+            this.labelDescription.Text = "Description";
             // 
             // textBoxName
             // 
@@ -1116,7 +1116,7 @@ namespace DialerClient
         private System.Windows.Forms.Button buttonCall;
         private System.Windows.Forms.Label labelPhoneNumber;
         private System.Windows.Forms.Label labelStatus;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label labelDescription;
         public System.Windows.Forms.TextBox textBoxDescription;
         public System.Windows.Forms.TextBox textBoxName;
         private System.Windows.Forms.OpenFileDialog openFileDialogSound;

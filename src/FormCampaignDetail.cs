@@ -441,9 +441,9 @@ namespace DialerClient
                 {
                     if (message[i] != "")
                     {
-                        CallScript type = new CallScript(message[i]);
-                        comboBoxCallScript.Items.Add(type);
-                        if(type.Id == CallScriptId)
+                        CallScript script = new CallScript(message[i]);
+                        comboBoxCallScript.Items.Add(script);
+                        if(script.Id == CallScriptId)
                         {
                             toSelect = i;
                         }

@@ -365,39 +365,39 @@ namespace DialerClient
         /// </summary>
         void SaveMapping()
         {
-            List<string> a = new List<string>();
-            List<string> b = new List<string>();
-            a.Add("firstname");
-            a.Add("middlename");
-            a.Add("lastname");
-            a.Add("address");
-            a.Add("address2");
-            a.Add("city");
-            a.Add("zipcode");
-            a.Add("state");
-            a.Add("title");
-            a.Add("externalid");
-            b.Add(comboBoxFirstName.SelectedIndex.ToString());
-            b.Add(comboBoxMiddleName.SelectedIndex.ToString());
-            b.Add(comboBoxLastName.SelectedIndex.ToString());
-            b.Add(comboBoxAddress.SelectedIndex.ToString());
-            b.Add(comboBoxAddress2.SelectedIndex.ToString());
-            b.Add(comboBoxCity.SelectedIndex.ToString());
-            b.Add(comboBoxZipCode.SelectedIndex.ToString());
-            b.Add(comboBoxState.SelectedIndex.ToString());
-            b.Add(comboBoxTitle.SelectedIndex.ToString());
-            b.Add(comboBoxExternalId.SelectedIndex.ToString());
+            List<string> keys = new List<string>();
+            List<string> values = new List<string>();
+            keys.Add("firstname");
+            keys.Add("middlename");
+            keys.Add("lastname");
+            keys.Add("address");
+            keys.Add("address2");
+            keys.Add("city");
+            keys.Add("zipcode");
+            keys.Add("state");
+            keys.Add("title");
+            keys.Add("externalid");
+            values.Add(comboBoxFirstName.SelectedIndex.ToString());
+            values.Add(comboBoxMiddleName.SelectedIndex.ToString());
+            values.Add(comboBoxLastName.SelectedIndex.ToString());
+            values.Add(comboBoxAddress.SelectedIndex.ToString());
+            values.Add(comboBoxAddress2.SelectedIndex.ToString());
+            values.Add(comboBoxCity.SelectedIndex.ToString());
+            values.Add(comboBoxZipCode.SelectedIndex.ToString());
+            values.Add(comboBoxState.SelectedIndex.ToString());
+            values.Add(comboBoxTitle.SelectedIndex.ToString());
+            values.Add(comboBoxExternalId.SelectedIndex.ToString());
             for (int i = 0; i < dataGridViewPhones.Rows.Count; i++)
             {
                 string selected = (string)(dataGridViewPhones.Rows[i].Cells[0] as DataGridViewComboBoxCell).Value;
                 // Rows left empty or set to "Not available" are not saved as phone columns.
                 if (selected != null && selected != "Not available")
                 {
-                    a.Add("phone");
-                    b.Add((dataGridViewPhones.Rows[i].Cells[0] as DataGridViewComboBoxCell).Items.IndexOf(selected).ToString());
+                    keys.Add("phone");
+                    values.Add((dataGridViewPhones.Rows[i].Cells[0] as DataGridViewComboBoxCell).Items.IndexOf(selected).ToString());
                 }
             }
-            Settings.writeComplex("importmapping", a.ToArray(), b.ToArray());
+            Settings.writeComplex("importmapping", keys.ToArray(), values.ToArray());
             Settings.save();
         }
 
@@ -500,7 +500,7 @@ namespace DialerClient
             char read = ' ';
             // A field is held in this fixed 1100-character buffer. A longer field throws, and the
             // callers catch that per row.
-            char[] aux = new char[1100];
+            char[] fieldChars = new char[1100];
             List<string> fields = new List<string>();
             ParserStage parser = ParserStage.Start;
             int fieldSize = 0;
@@ -538,26 +538,26 @@ namespace DialerClient
                         }
                         else if (CallListImport.IsValid(read))
                         {
-                            aux[fieldSize++] = read;
+                            fieldChars[fieldSize++] = read;
                             parser = ParserStage.Valid;
                         }
                         break;
                     case ParserStage.Valid:
                         if (read == GetDelimiter())
                         {
-                            fields.Add(new string(aux, 0, fieldSize));
+                            fields.Add(new string(fieldChars, 0, fieldSize));
                             fieldSize = 0;
                             parser = ParserStage.Start;
                         }
                         else if (read == '\n' || end)
                         {
-                            fields.Add(new string(aux, 0, fieldSize));
+                            fields.Add(new string(fieldChars, 0, fieldSize));
                             fieldSize = 0;
                             parser = ParserStage.Finish;
                         }
                         else if (CallListImport.IsValid(read))
                         {
-                            aux[fieldSize++] = read;
+                            fieldChars[fieldSize++] = read;
                         }
                         break;
                     case ParserStage.ValidQuote:
@@ -569,13 +569,13 @@ namespace DialerClient
                         }
                         else if (read == '"')
                         {
-                            fields.Add(new string(aux, 0, fieldSize));
+                            fields.Add(new string(fieldChars, 0, fieldSize));
                             fieldSize = 0;
                             parser = ParserStage.AfterQuote;
                         }
                         else if (CallListImport.IsValid(read, true))
                         {
-                            aux[fieldSize++] = read;
+                            fieldChars[fieldSize++] = read;
                         }
                         break;
                     case ParserStage.AfterQuote:

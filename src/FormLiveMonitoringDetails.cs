@@ -175,15 +175,15 @@ namespace DialerClient
 
 
                     int validPhoneCount = int.Parse(item[2]);
-                    // Despite its name, this is the total. It is the valid count plus the other
-                    // five counts, and "called" is total minus valid. For example, 10 valid with
-                    // 3, 2, 4, 1 and 0 gives a total of 20 and 10 called, shown as "50 % - 10/20".
-                    int inactiveCount = validPhoneCount + int.Parse(item[3]) + int.Parse(item[4]) + int.Parse(item[5]) + int.Parse(item[6]) + int.Parse(item[7]);
+                    // The total is the valid count plus the other five counts, and "called" is
+                    // total minus valid. For example, 10 valid with 3, 2, 4, 1 and 0 gives a total
+                    // of 20 and 10 called, shown as "50 % - 10/20".
+                    int totalCount = validPhoneCount + int.Parse(item[3]) + int.Parse(item[4]) + int.Parse(item[5]) + int.Parse(item[6]) + int.Parse(item[7]);
 
                     list.Id = int.Parse(item[0]);
                     list.Name = item[1];
-                    list.Total = inactiveCount;
-                    list.Called = inactiveCount - validPhoneCount;
+                    list.Total = totalCount;
+                    list.Called = totalCount - validPhoneCount;
 
                     GroupBox group = new GroupBox();
                     group.Parent = splitContainerDetails.Panel2;
@@ -211,7 +211,7 @@ namespace DialerClient
                     labelPercent.Name = "labelPercent" + item[0];
                     labelPercent.Size = new Size(136, 13);
                     labelPercent.Parent = group;
-                    labelPercent.Text = (inactiveCount == 0 ? 0 : (int)(((double)(inactiveCount - validPhoneCount) / inactiveCount) * 100)) + " % - " + (inactiveCount - validPhoneCount).ToString() + "/" + inactiveCount;
+                    labelPercent.Text = (totalCount == 0 ? 0 : (int)(((double)(totalCount - validPhoneCount) / totalCount) * 100)) + " % - " + (totalCount - validPhoneCount).ToString() + "/" + totalCount;
                     labelPercent.Top = 20;
                     labelPercent.Left = 6;
                     group.Controls.Add(labelPercent);
@@ -233,8 +233,8 @@ namespace DialerClient
                     progressBarCallDone.Parent = group;
                     progressBarCallDone.Name = "progressBar" + item[0];
 
-                    progressBarCallDone.Maximum = inactiveCount;
-                    progressBarCallDone.Value = inactiveCount - validPhoneCount;
+                    progressBarCallDone.Maximum = totalCount;
+                    progressBarCallDone.Value = totalCount - validPhoneCount;
 
                     progressBarCallDone.Top = 45;
                     progressBarCallDone.Left = 9;
@@ -459,10 +459,10 @@ namespace DialerClient
                     // Single throws if the key is missing or appears twice in a segment. The
                     // IndexOf(...) == 0 test matches only keys at the start of a pair, so "id="
                     // does not match "campaign_id=".
-                    string campaignIdS = items.Where(s => s.IndexOf("campaign_id=") == 0).Single();
+                    string campaignIdField = items.Where(s => s.IndexOf("campaign_id=") == 0).Single();
                     // The server reply can include calls from other campaigns; only this
                     // campaign's calls are added.
-                    if (campaignIdS.Split('=')[1] == campaignId.ToString())
+                    if (campaignIdField.Split('=')[1] == campaignId.ToString())
                     {
                         DataGridViewRow row = dataGridViewCalls.Rows[dataGridViewCalls.Rows.Add()];
                         row.Cells["ColumnPhoneNumber"].Value = items.Where(s => s.IndexOf("phonenumber=") == 0).Single().Split('=')[1];
@@ -487,8 +487,8 @@ namespace DialerClient
                 if (message[i] != "")
                 {
                     string[] items = message[i].Split(';');
-                    string campaignIdS = items.Where(s => s.IndexOf("campaign_id=") == 0).Single();
-                    if (campaignIdS.Split('=')[1] == campaignId.ToString())
+                    string campaignIdField = items.Where(s => s.IndexOf("campaign_id=") == 0).Single();
+                    if (campaignIdField.Split('=')[1] == campaignId.ToString())
                     {
                         DataGridViewRow row = dataGridViewAgents.Rows[dataGridViewAgents.Rows.Add()];
                         row.Cells["ColumnName"].Value = items.Where(s => s.IndexOf("name=") == 0).Single().Split('=')[1];

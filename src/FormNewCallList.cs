@@ -66,10 +66,10 @@ namespace DialerClient
                 {
                     if (split[n] != "")
                     {
-                        string[] split2 = split[n].Split(new char[] { ';' });
+                        string[] fields = split[n].Split(new char[] { ';' });
                         Campaign c = new Campaign();
-                        c.Id = int.Parse(split2[0]);
-                        c.Name = split2[1];
+                        c.Id = int.Parse(fields[0]);
+                        c.Name = fields[1];
                         comboBoxCampaign.Items.Add(c);
                     }
                 }
@@ -88,10 +88,10 @@ namespace DialerClient
                 {
                     if (split[n] != "")
                     {
-                        string[] split2 = split[n].Split(new char[] { ';' });
+                        string[] fields = split[n].Split(new char[] { ';' });
                         CallPhoneExternalReference r = new CallPhoneExternalReference();
-                        r.Id = int.Parse(split2[0]);
-                        r.Name = split2[1];
+                        r.Id = int.Parse(fields[0]);
+                        r.Name = fields[1];
                         comboBoxExternalReference.Items.Add(r);
                     }
                 }

@@ -144,12 +144,12 @@ namespace DialerClient
 
         private byte[] toByteArray(string address)
         {
-            string[] splt = address.Split('.');
-            return splt.Select(s => byte.Parse(s)).ToArray();
+            string[] parts = address.Split('.');
+            return parts.Select(s => byte.Parse(s)).ToArray();
         }
 
         BackgroundWorker bw = new BackgroundWorker();
-        Semaphore s = new Semaphore(1, 1);
+        Semaphore answersLock = new Semaphore(1, 1);
         /// <summary>
         /// Polls once a second and reads only when bytes are waiting, so a reply can wait up to a
         /// second. The loop never exits: a socket that throws, such as after a reset, is kept only
@@ -375,7 +375,7 @@ namespace DialerClient
                     else
                     {
                         // Serialises processing of the answers list.
-                        s.WaitOne();
+                        answersLock.WaitOne();
                         try
                         {
                             var state = ar.AsyncState as ReceivedText;
@@ -415,7 +415,7 @@ namespace DialerClient
                         finally
                         {
                             receiveDone.Set();
-                            s.Release();
+                            answersLock.Release();
                         }
                     }
                 }
