@@ -62,8 +62,8 @@ namespace DialerClient
             row.Cells[ColumnNumbers.Name].Value = text.Where(s => s.IndexOf("numbers=") == 0).Single().Split('=')[1];
             // Double division, so numbers = 0 gives NaN or infinity text instead of throwing. For
             // example, 37 called of 120 gives 30.83, shown as "37 (31%)".
-            row.Cells[ColumnCalled.Name].Value = text.Where(s => s.IndexOf("called=") == 0).Single().Split('=')[1] + " (" + String.Format("{0:0}", 100.0 * (called) / (numbers)) + "%)";
-            row.Cells[ColumnNotCalled.Name].Value = text.Where(s => s.IndexOf("notcalled=") == 0).Single().Split('=')[1] + " (" + String.Format("{0:0}", 100.0 * (notCalled) / (numbers)) + "%)";
+            row.Cells[ColumnCalled.Name].Value = text.Where(s => s.IndexOf("called=") == 0).Single().Split('=')[1] + " (" + String.Format("{0:0}", 100.0 * called / numbers) + "%)";
+            row.Cells[ColumnNotCalled.Name].Value = text.Where(s => s.IndexOf("notcalled=") == 0).Single().Split('=')[1] + " (" + String.Format("{0:0}", 100.0 * notCalled / numbers) + "%)";
             row.Cells[ColumnCreated.Name].Value = text.Where(s => s.IndexOf("created=") == 0).Single().Split('=')[1];
         }
 

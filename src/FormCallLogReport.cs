@@ -219,7 +219,7 @@ namespace DialerClient
     
         private void Received(string message)
         {
-            string[] split = message.Split(new char[] { '$' });
+            string[] split = message.Split('$');
             // Only the first report reply is used. Later replies with the same name are ignored,
             // so sending filters again does not refill the table.
             if ((split[0] == "get_calllogreport") && !this.loaded)
@@ -231,7 +231,6 @@ namespace DialerClient
                 this.working.Invoke(new MethodInvoker(() =>
                 {
                     this.working.Close();
-                    return;
                 }));
                 this.loaded = true;
                 // Received is raised off the UI thread, so the grid is filled through Invoke on
@@ -239,7 +238,6 @@ namespace DialerClient
                 this.Invoke(new MethodInvoker(() =>
                 {
                     this.BuildReport(split);
-                    return;
                 }));
             }
         }

@@ -105,8 +105,8 @@ namespace DialerClient
             detailForm.textBoxDescription.Text = (string)row.Cells["ColumnDescription"].Value;
             // This reads back the "Yes"/"No" text written when the row was filled, so those labels
             // must stay in step with AddItem and UpdateValuesFromDetails.
-            detailForm.checkBoxAutoTransfer.Checked = (string)row.Cells["ColumnAutoTransfer"].Value == "Yes" ? true : false;
-            detailForm.checkBoxMusicOnHold.Checked = (string)row.Cells["ColumnUseMusicOnHold"].Value == "Yes" ? true : false;
+            detailForm.checkBoxAutoTransfer.Checked = (string)row.Cells["ColumnAutoTransfer"].Value == "Yes";
+            detailForm.checkBoxMusicOnHold.Checked = (string)row.Cells["ColumnUseMusicOnHold"].Value == "Yes";
         }
 
         protected override void OnGridDoubleClick()

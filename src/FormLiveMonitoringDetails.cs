@@ -23,7 +23,7 @@ namespace DialerClient
             this.agentCount = agentCount;
             this.callRatio = callRatio;
             InitializeComponent();
-            ServerConnection.get().Received += new OnReceiveEventHandler(Received);
+            ServerConnection.get().Received += Received;
 
         }
 

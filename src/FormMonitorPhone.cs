@@ -14,14 +14,14 @@ namespace DialerClient
             InitializeComponent();
             // Subscribes before sending the request so the reply cannot arrive with no handler.
             // FormClosing removes the handler again.
-            ServerConnection.get().Received += new OnReceiveEventHandler(Received);
+            ServerConnection.get().Received += Received;
             ServerConnection.get().Send("get_receivephones$");
         }
 
         private void Received(string message)
         {
             // Messages are '$'-separated. Field 0 names the reply and the rest are records.
-            string[] split = message.Split(new char[] {'$'});
+            string[] split = message.Split('$');
             switch (split[0])
             {
                 case "get_receivephones":
@@ -42,14 +42,14 @@ namespace DialerClient
             {
                 if (split[i] != "")
                 {
-                    string[] s = split[i].Split(new char[] {';'});
+                    string[] s = split[i].Split(';');
                     Phone p = new Phone();
                     // Each record is ';'-separated key=value pairs, e.g.
                     // "id=4;phonename=Desk;phonenumber=5551234567". Single throws if a key is
                     // missing or repeated, and int.Parse throws if id is not numeric.
-                    p.Id = int.Parse(s.Where(x => x.Split(new char[] {'='})[0] == "id").Single().Split(new char[] { '=' })[1]);
-                    p.Name = s.Where(x => x.Split(new char[] { '=' })[0] == "phonename").Single().Split(new char[] { '=' })[1];
-                    p.Number = s.Where(x => x.Split(new char[] { '=' })[0] == "phonenumber").Single().Split(new char[] { '=' })[1];
+                    p.Id = int.Parse(s.Where(x => x.Split('=')[0] == "id").Single().Split('=')[1]);
+                    p.Name = s.Where(x => x.Split('=')[0] == "phonename").Single().Split('=')[1];
+                    p.Number = s.Where(x => x.Split('=')[0] == "phonenumber").Single().Split('=')[1];
                     comboBoxRegistered.Items.Add(p);
                 }
             }
@@ -104,7 +104,7 @@ namespace DialerClient
 
         private void FormMonitorPhone_FormClosing(object sender, FormClosingEventArgs e)
         {
-            ServerConnection.get().Received -= new OnReceiveEventHandler(Received);
+            ServerConnection.get().Received -= Received;
         }
 
         private void maskedTextBoxCustom_Enter(object sender, EventArgs e)

@@ -58,7 +58,7 @@ namespace DialerClient
         /// </summary>
         private void Receive(string text)
         {
-            string[] split = text.Split(new char[] { '$' });
+            string[] split = text.Split('$');
             if (split[0] == "get_campaigns_import_client")
             {
                 comboBoxCampaign.Items.Clear();
@@ -66,7 +66,7 @@ namespace DialerClient
                 {
                     if (split[n] != "")
                     {
-                        string[] fields = split[n].Split(new char[] { ';' });
+                        string[] fields = split[n].Split(';');
                         Campaign c = new Campaign();
                         c.Id = int.Parse(fields[0]);
                         c.Name = fields[1];
@@ -88,7 +88,7 @@ namespace DialerClient
                 {
                     if (split[n] != "")
                     {
-                        string[] fields = split[n].Split(new char[] { ';' });
+                        string[] fields = split[n].Split(';');
                         CallPhoneExternalReference r = new CallPhoneExternalReference();
                         r.Id = int.Parse(fields[0]);
                         r.Name = fields[1];

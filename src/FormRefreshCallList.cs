@@ -28,20 +28,14 @@ namespace DialerClient
         /// </summary>
         public void Received(string message)
         {
-            MethodInvoker m = null;
-         
+            string[] split = message.Split('$');
+            if (split[0] == "get_calllist_statuses")
             {
-                string[] split = message.Split(new char[] { '$' });
-                if (split[0] == "get_calllist_statuses")
-                {
-                    if (m == null)
-                        m = () => { this.updateStatuses(split); };
-                    Invoke(m);
-                }
-                else if (split[0] == "refresh_calllist")
-                {
-                    DialogResult = System.Windows.Forms.DialogResult.OK;
-                }
+                Invoke(new MethodInvoker(() => { this.updateStatuses(split); }));
+            }
+            else if (split[0] == "refresh_calllist")
+            {
+                DialogResult = System.Windows.Forms.DialogResult.OK;
             }
         }
 
@@ -54,8 +48,8 @@ namespace DialerClient
             string type, value;
             for (int n = 1; n < split.Length; n++)
             {
-                type = split[n].Split(new char[] { '=' })[0];
-                value = split[n].Split(new char[] { '=' })[1];
+                type = split[n].Split('=')[0];
+                value = split[n].Split('=')[1];
                 if (type == "1")
                     this.labelValid.Text = "Valid (" + value + ")";
                 else if (type == "2")

@@ -138,7 +138,7 @@ namespace DialerClient
         {
             this.address = address;
             this.port = port;
-            bw.DoWork += new DoWorkEventHandler(bw_DoWork);
+            bw.DoWork += bw_DoWork;
             bw.RunWorkerAsync();
         }
 
@@ -163,7 +163,7 @@ namespace DialerClient
                 {
                     if (client != null)
                     {
-                        if (client.Connected == true)
+                        if (client.Connected)
                         {
                             if (client.Available > 0)
                             {
