@@ -58,7 +58,7 @@ namespace DialerClient
         /// </summary>
         public static int Restriction(FormNewCallList ncl)
         {
-            return (ncl.radioButtonUnigue.Checked ? 1 : 0) + (ncl.radioButtonUniguePerCallList.Checked ? 2 : 0) + (ncl.radioButtonUniguePerCampaign.Checked ? 3 : 0);
+            return (ncl.radioButtonUnique.Checked ? 1 : 0) + (ncl.radioButtonUniquePerCallList.Checked ? 2 : 0) + (ncl.radioButtonUniquePerCampaign.Checked ? 3 : 0);
         }
 
         /// <summary>

@@ -58,20 +58,20 @@ namespace DialerClient
             this.ColumnNotCalled = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.ColumnCreated = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.buttonRefresh = new System.Windows.Forms.Button();
-            this.panelBotton.SuspendLayout();
+            this.panelBottom.SuspendLayout();
             this.SuspendLayout();
             // 
             // buttonAdd
             // 
             this.buttonAdd.Visible = false;
             // 
-            // panelBotton
+            // panelBottom
             // 
-            this.panelBotton.Controls.Add(this.buttonRefresh);
-            this.panelBotton.Controls.SetChildIndex(this.buttonRefresh, 0);
-            this.panelBotton.Controls.SetChildIndex(this.buttonDelete, 0);
-            this.panelBotton.Controls.SetChildIndex(this.buttonEdit, 0);
-            this.panelBotton.Controls.SetChildIndex(this.buttonAdd, 0);
+            this.panelBottom.Controls.Add(this.buttonRefresh);
+            this.panelBottom.Controls.SetChildIndex(this.buttonRefresh, 0);
+            this.panelBottom.Controls.SetChildIndex(this.buttonDelete, 0);
+            this.panelBottom.Controls.SetChildIndex(this.buttonEdit, 0);
+            this.panelBottom.Controls.SetChildIndex(this.buttonAdd, 0);
             // 
             // ColumnId
             // 
@@ -157,7 +157,7 @@ namespace DialerClient
             this.ClientSize = new System.Drawing.Size(578, 430);
             this.Name = "FormCallListList";
             this.Text = "Call lists";
-            this.panelBotton.ResumeLayout(false);
+            this.panelBottom.ResumeLayout(false);
             this.ResumeLayout(false);
 
         }

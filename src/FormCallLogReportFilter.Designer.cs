@@ -19,7 +19,7 @@ namespace DialerClient
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormCallLogReportFilter));
-            this.panelBotton = new System.Windows.Forms.Panel();
+            this.panelBottom = new System.Windows.Forms.Panel();
             this.buttonOk = new System.Windows.Forms.Button();
             this.panelBack = new System.Windows.Forms.Panel();
             this.groupBoxCampaigns = new System.Windows.Forms.GroupBox();
@@ -58,7 +58,7 @@ namespace DialerClient
             this.dateTimePickerBegin = new System.Windows.Forms.DateTimePicker();
             this.labelPhone = new System.Windows.Forms.Label();
             this.toolTipHint = new System.Windows.Forms.ToolTip(this.components);
-            this.panelBotton.SuspendLayout();
+            this.panelBottom.SuspendLayout();
             this.panelBack.SuspendLayout();
             this.groupBoxCampaigns.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridViewCampaign)).BeginInit();
@@ -73,14 +73,14 @@ namespace DialerClient
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDownDurationMinimum)).BeginInit();
             this.SuspendLayout();
             // 
-            // panelBotton
+            // panelBottom
             // 
-            this.panelBotton.Controls.Add(this.buttonOk);
-            this.panelBotton.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.panelBotton.Location = new System.Drawing.Point(0, 390);
-            this.panelBotton.Name = "panelBotton";
-            this.panelBotton.Size = new System.Drawing.Size(751, 30);
-            this.panelBotton.TabIndex = 4;
+            this.panelBottom.Controls.Add(this.buttonOk);
+            this.panelBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.panelBottom.Location = new System.Drawing.Point(0, 390);
+            this.panelBottom.Name = "panelBottom";
+            this.panelBottom.Size = new System.Drawing.Size(751, 30);
+            this.panelBottom.TabIndex = 4;
             // 
             // buttonOk
             // 
@@ -480,13 +480,13 @@ namespace DialerClient
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(751, 420);
             this.Controls.Add(this.panelBack);
-            this.Controls.Add(this.panelBotton);
+            this.Controls.Add(this.panelBottom);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "FormCallLogReportFilter";
             this.Text = "Call Log Report Filter";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormCallLogReportFilter_FormClosing);
             this.Load += new System.EventHandler(this.FormCallLogReportFilter_Load);
-            this.panelBotton.ResumeLayout(false);
+            this.panelBottom.ResumeLayout(false);
             this.panelBack.ResumeLayout(false);
             this.groupBoxCampaigns.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dataGridViewCampaign)).EndInit();
@@ -506,7 +506,7 @@ namespace DialerClient
 
         #endregion
 
-        private System.Windows.Forms.Panel panelBotton;
+        private System.Windows.Forms.Panel panelBottom;
         private System.Windows.Forms.Panel panelBack;
         private System.Windows.Forms.GroupBox groupBoxAgents;
         private System.Windows.Forms.GroupBox groupBoxReceivePhones;

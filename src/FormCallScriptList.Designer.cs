@@ -30,7 +30,7 @@ namespace DialerClient
             this.ColumnAutoTransfer = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.ColumnUseMusicOnHold = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.buttonTest = new System.Windows.Forms.Button();
-            this.panelBotton.SuspendLayout();
+            this.panelBottom.SuspendLayout();
             this.SuspendLayout();
             // 
             // buttonDelete
@@ -49,10 +49,10 @@ namespace DialerClient
             // 
             this.panelBack.Size = new System.Drawing.Size(816, 411);
             // 
-            // panelBotton
+            // panelBottom
             // 
-            this.panelBotton.Location = new System.Drawing.Point(0, 411);
-            this.panelBotton.Size = new System.Drawing.Size(816, 29);
+            this.panelBottom.Location = new System.Drawing.Point(0, 411);
+            this.panelBottom.Size = new System.Drawing.Size(816, 29);
             // 
             // buttonTest
             // 
@@ -64,7 +64,7 @@ namespace DialerClient
             this.buttonTest.Text = "Test";
             this.buttonTest.UseVisualStyleBackColor = true;
             this.buttonTest.Click += new System.EventHandler(this.buttonTest_Click);
-            this.panelBotton.Controls.Add(this.buttonTest);
+            this.panelBottom.Controls.Add(this.buttonTest);
             // 
             // ColumnId
             // 
@@ -110,7 +110,7 @@ namespace DialerClient
             this.ClientSize = new System.Drawing.Size(816, 440);
             this.Name = "FormCallScriptList";
             this.Text = "Call scripts";
-            this.panelBotton.ResumeLayout(false);
+            this.panelBottom.ResumeLayout(false);
             this.ResumeLayout(false);
 
         }

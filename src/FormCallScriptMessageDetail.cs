@@ -510,7 +510,7 @@ namespace DialerClient
             this.labelStatus = new System.Windows.Forms.Label();
             this.openFileDialogSound = new System.Windows.Forms.OpenFileDialog();
             this.panelBack.SuspendLayout();
-            this.panelBotton.SuspendLayout();
+            this.panelBottom.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerBack)).BeginInit();
             this.splitContainerBack.Panel1.SuspendLayout();
             this.splitContainerBack.Panel2.SuspendLayout();
@@ -538,14 +538,14 @@ namespace DialerClient
             this.panelBack.Controls.Add(this.splitContainerBack);
             this.panelBack.Size = new System.Drawing.Size(649, 345);
             // 
-            // panelBotton
+            // panelBottom
             // 
-            this.panelBotton.Controls.Add(this.labelStatus);
-            this.panelBotton.Location = new System.Drawing.Point(0, 345);
-            this.panelBotton.Size = new System.Drawing.Size(649, 29);
-            this.panelBotton.Controls.SetChildIndex(this.buttonCancel, 0);
-            this.panelBotton.Controls.SetChildIndex(this.buttonOk, 0);
-            this.panelBotton.Controls.SetChildIndex(this.labelStatus, 0);
+            this.panelBottom.Controls.Add(this.labelStatus);
+            this.panelBottom.Location = new System.Drawing.Point(0, 345);
+            this.panelBottom.Size = new System.Drawing.Size(649, 29);
+            this.panelBottom.Controls.SetChildIndex(this.buttonCancel, 0);
+            this.panelBottom.Controls.SetChildIndex(this.buttonOk, 0);
+            this.panelBottom.Controls.SetChildIndex(this.labelStatus, 0);
             // 
             // toolTipHint
             // 
@@ -1061,8 +1061,8 @@ namespace DialerClient
             this.Name = "FormCallScriptMessageDetail";
             this.Text = "Message";
             this.panelBack.ResumeLayout(false);
-            this.panelBotton.ResumeLayout(false);
-            this.panelBotton.PerformLayout();
+            this.panelBottom.ResumeLayout(false);
+            this.panelBottom.PerformLayout();
             this.splitContainerBack.Panel1.ResumeLayout(false);
             this.splitContainerBack.Panel2.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerBack)).EndInit();

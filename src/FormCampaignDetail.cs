@@ -64,7 +64,7 @@ namespace DialerClient
 			this.maskedTextBoxCallerId = new System.Windows.Forms.MaskedTextBox();
 			this.maskedTextBoxLinkBack = new System.Windows.Forms.MaskedTextBox();
 			this.panelBack.SuspendLayout();
-			this.panelBotton.SuspendLayout();
+			this.panelBottom.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.numericUpDownCallRatio)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.numericUpDownMaxCalls)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.numericUpDownAgents)).BeginInit();
@@ -106,9 +106,9 @@ namespace DialerClient
 			this.panelBack.Controls.Add(this.labelName);
 			this.panelBack.Size = new System.Drawing.Size(499, 175);
 			// 
-			// panelBotton
+			// panelBottom
 			// 
-			this.panelBotton.Location = new System.Drawing.Point(0, 175);
+			this.panelBottom.Location = new System.Drawing.Point(0, 175);
 			// 
 			// toolTipHint
 			// 
@@ -375,7 +375,7 @@ namespace DialerClient
 			this.Name = "FormCampaignDetail";
 			this.panelBack.ResumeLayout(false);
 			this.panelBack.PerformLayout();
-			this.panelBotton.ResumeLayout(false);
+			this.panelBottom.ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)(this.numericUpDownCallRatio)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.numericUpDownMaxCalls)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.numericUpDownAgents)).EndInit();

@@ -25,11 +25,11 @@ namespace DialerClient
         {
             this.components = new System.ComponentModel.Container();
             this.panelBack = new System.Windows.Forms.Panel();
-            this.panelBotton = new System.Windows.Forms.Panel();
+            this.panelBottom = new System.Windows.Forms.Panel();
             this.buttonOk = new System.Windows.Forms.Button();
             this.buttonCancel = new System.Windows.Forms.Button();
             this.toolTipHint = new System.Windows.Forms.ToolTip(this.components);
-            this.panelBotton.SuspendLayout();
+            this.panelBottom.SuspendLayout();
             this.SuspendLayout();
             // 
             // panelBack
@@ -40,15 +40,15 @@ namespace DialerClient
             this.panelBack.Size = new System.Drawing.Size(330, 120);
             this.panelBack.TabIndex = 0;
             // 
-            // panelBotton
+            // panelBottom
             // 
-            this.panelBotton.Controls.Add(this.buttonOk);
-            this.panelBotton.Controls.Add(this.buttonCancel);
-            this.panelBotton.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.panelBotton.Location = new System.Drawing.Point(0, 120);
-            this.panelBotton.Name = "panelBotton";
-            this.panelBotton.Size = new System.Drawing.Size(330, 29);
-            this.panelBotton.TabIndex = 1;
+            this.panelBottom.Controls.Add(this.buttonOk);
+            this.panelBottom.Controls.Add(this.buttonCancel);
+            this.panelBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.panelBottom.Location = new System.Drawing.Point(0, 120);
+            this.panelBottom.Name = "panelBottom";
+            this.panelBottom.Size = new System.Drawing.Size(330, 29);
+            this.panelBottom.TabIndex = 1;
             // 
             // buttonOk
             // 
@@ -80,7 +80,7 @@ namespace DialerClient
             this.CancelButton = this.buttonCancel;
             this.ClientSize = new System.Drawing.Size(330, 149);
             this.Controls.Add(this.panelBack);
-            this.Controls.Add(this.panelBotton);
+            this.Controls.Add(this.panelBottom);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
@@ -89,7 +89,7 @@ namespace DialerClient
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormDetailAncestor_FormClosing);
             this.Load += new System.EventHandler(this.FormDetailAncestor_Load);
-            this.panelBotton.ResumeLayout(false);
+            this.panelBottom.ResumeLayout(false);
             this.ResumeLayout(false);
 
         }
@@ -98,7 +98,7 @@ namespace DialerClient
 
         private System.ComponentModel.IContainer components;
         protected System.Windows.Forms.Panel panelBack;
-        protected System.Windows.Forms.Panel panelBotton;
+        protected System.Windows.Forms.Panel panelBottom;
         protected System.Windows.Forms.Button buttonOk;
         protected System.Windows.Forms.Button buttonCancel;
         protected System.Windows.Forms.ToolTip toolTipHint;

@@ -12,13 +12,13 @@ namespace DialerClient
         {
             this.panelBack = new System.Windows.Forms.Panel();
             this.dataGridViewList = new System.Windows.Forms.DataGridView();
-            this.panelBotton = new System.Windows.Forms.Panel();
+            this.panelBottom = new System.Windows.Forms.Panel();
             this.buttonAdd = new System.Windows.Forms.Button();
             this.buttonEdit = new System.Windows.Forms.Button();
             this.buttonDelete = new System.Windows.Forms.Button();
             this.panelBack.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridViewList)).BeginInit();
-            this.panelBotton.SuspendLayout();
+            this.panelBottom.SuspendLayout();
             this.SuspendLayout();
             // 
             // panelBack
@@ -45,16 +45,16 @@ namespace DialerClient
             this.dataGridViewList.TabIndex = 0;
             this.dataGridViewList.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridViewList_CellDoubleClick);
             // 
-            // panelBotton
+            // panelBottom
             // 
-            this.panelBotton.Controls.Add(this.buttonAdd);
-            this.panelBotton.Controls.Add(this.buttonEdit);
-            this.panelBotton.Controls.Add(this.buttonDelete);
-            this.panelBotton.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.panelBotton.Location = new System.Drawing.Point(0, 401);
-            this.panelBotton.Name = "panelBotton";
-            this.panelBotton.Size = new System.Drawing.Size(578, 29);
-            this.panelBotton.TabIndex = 1;
+            this.panelBottom.Controls.Add(this.buttonAdd);
+            this.panelBottom.Controls.Add(this.buttonEdit);
+            this.panelBottom.Controls.Add(this.buttonDelete);
+            this.panelBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.panelBottom.Location = new System.Drawing.Point(0, 401);
+            this.panelBottom.Name = "panelBottom";
+            this.panelBottom.Size = new System.Drawing.Size(578, 29);
+            this.panelBottom.TabIndex = 1;
             // 
             // buttonAdd
             // 
@@ -95,13 +95,13 @@ namespace DialerClient
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(578, 430);
             this.Controls.Add(this.panelBack);
-            this.Controls.Add(this.panelBotton);
+            this.Controls.Add(this.panelBottom);
             this.Name = "FormListAncestor";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormListAncestor_FormClosing);
             this.Load += new System.EventHandler(this.FormListAncestor_Load);
             this.panelBack.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dataGridViewList)).EndInit();
-            this.panelBotton.ResumeLayout(false);
+            this.panelBottom.ResumeLayout(false);
             this.ResumeLayout(false);
 
         }
@@ -110,7 +110,7 @@ namespace DialerClient
 
         protected System.Windows.Forms.Panel panelBack;
         protected System.Windows.Forms.DataGridView dataGridViewList;
-        protected System.Windows.Forms.Panel panelBotton;
+        protected System.Windows.Forms.Panel panelBottom;
         protected System.Windows.Forms.Button buttonAdd;
         protected System.Windows.Forms.Button buttonEdit;
         protected System.Windows.Forms.Button buttonDelete;

@@ -39,9 +39,9 @@ namespace DialerClient
             this.labelExternalReference = new System.Windows.Forms.Label();
             this.comboBoxExternalReference = new System.Windows.Forms.ComboBox();
             this.groupBoxPhoneRestriction = new System.Windows.Forms.GroupBox();
-            this.radioButtonUnigue = new System.Windows.Forms.RadioButton();
-            this.radioButtonUniguePerCampaign = new System.Windows.Forms.RadioButton();
-            this.radioButtonUniguePerCallList = new System.Windows.Forms.RadioButton();
+            this.radioButtonUnique = new System.Windows.Forms.RadioButton();
+            this.radioButtonUniquePerCampaign = new System.Windows.Forms.RadioButton();
+            this.radioButtonUniquePerCallList = new System.Windows.Forms.RadioButton();
             this.radioButtonNoRestriction = new System.Windows.Forms.RadioButton();
             this.toolTipHint = new System.Windows.Forms.ToolTip(this.components);
             this.groupBoxPhoneRestriction.SuspendLayout();
@@ -123,9 +123,9 @@ namespace DialerClient
             // 
             // groupBoxPhoneRestriction
             // 
-            this.groupBoxPhoneRestriction.Controls.Add(this.radioButtonUnigue);
-            this.groupBoxPhoneRestriction.Controls.Add(this.radioButtonUniguePerCampaign);
-            this.groupBoxPhoneRestriction.Controls.Add(this.radioButtonUniguePerCallList);
+            this.groupBoxPhoneRestriction.Controls.Add(this.radioButtonUnique);
+            this.groupBoxPhoneRestriction.Controls.Add(this.radioButtonUniquePerCampaign);
+            this.groupBoxPhoneRestriction.Controls.Add(this.radioButtonUniquePerCallList);
             this.groupBoxPhoneRestriction.Controls.Add(this.radioButtonNoRestriction);
             this.groupBoxPhoneRestriction.Location = new System.Drawing.Point(12, 6);
             this.groupBoxPhoneRestriction.Name = "groupBoxPhoneRestriction";
@@ -134,37 +134,37 @@ namespace DialerClient
             this.groupBoxPhoneRestriction.TabStop = false;
             this.groupBoxPhoneRestriction.Text = "Phone restriction";
             // 
-            // radioButtonUnigue
+            // radioButtonUnique
             // 
-            this.radioButtonUnigue.AutoSize = true;
-            this.radioButtonUnigue.Location = new System.Drawing.Point(6, 88);
-            this.radioButtonUnigue.Name = "radioButtonUnigue";
-            this.radioButtonUnigue.Size = new System.Drawing.Size(149, 17);
-            this.radioButtonUnigue.TabIndex = 3;
-            this.radioButtonUnigue.Text = "Phones are unique always";
-            this.radioButtonUnigue.UseVisualStyleBackColor = true;
+            this.radioButtonUnique.AutoSize = true;
+            this.radioButtonUnique.Location = new System.Drawing.Point(6, 88);
+            this.radioButtonUnique.Name = "radioButtonUnique";
+            this.radioButtonUnique.Size = new System.Drawing.Size(149, 17);
+            this.radioButtonUnique.TabIndex = 3;
+            this.radioButtonUnique.Text = "Phones are unique always";
+            this.radioButtonUnique.UseVisualStyleBackColor = true;
             // 
-            // radioButtonUniguePerCampaign
+            // radioButtonUniquePerCampaign
             // 
-            this.radioButtonUniguePerCampaign.AutoSize = true;
-            this.radioButtonUniguePerCampaign.Location = new System.Drawing.Point(6, 65);
-            this.radioButtonUniguePerCampaign.Name = "radioButtonUniguePerCampaign";
-            this.radioButtonUniguePerCampaign.Size = new System.Drawing.Size(181, 17);
-            this.radioButtonUniguePerCampaign.TabIndex = 2;
-            this.radioButtonUniguePerCampaign.Text = "Phones are unique per campaign";
-            this.radioButtonUniguePerCampaign.UseVisualStyleBackColor = true;
+            this.radioButtonUniquePerCampaign.AutoSize = true;
+            this.radioButtonUniquePerCampaign.Location = new System.Drawing.Point(6, 65);
+            this.radioButtonUniquePerCampaign.Name = "radioButtonUniquePerCampaign";
+            this.radioButtonUniquePerCampaign.Size = new System.Drawing.Size(181, 17);
+            this.radioButtonUniquePerCampaign.TabIndex = 2;
+            this.radioButtonUniquePerCampaign.Text = "Phones are unique per campaign";
+            this.radioButtonUniquePerCampaign.UseVisualStyleBackColor = true;
             // 
-            // radioButtonUniguePerCallList
+            // radioButtonUniquePerCallList
             // 
-            this.radioButtonUniguePerCallList.AutoSize = true;
-            this.radioButtonUniguePerCallList.Checked = true;
-            this.radioButtonUniguePerCallList.Location = new System.Drawing.Point(6, 42);
-            this.radioButtonUniguePerCallList.Name = "radioButtonUniguePerCallList";
-            this.radioButtonUniguePerCallList.Size = new System.Drawing.Size(166, 17);
-            this.radioButtonUniguePerCallList.TabIndex = 1;
-            this.radioButtonUniguePerCallList.TabStop = true;
-            this.radioButtonUniguePerCallList.Text = "Phones are unique per call list";
-            this.radioButtonUniguePerCallList.UseVisualStyleBackColor = true;
+            this.radioButtonUniquePerCallList.AutoSize = true;
+            this.radioButtonUniquePerCallList.Checked = true;
+            this.radioButtonUniquePerCallList.Location = new System.Drawing.Point(6, 42);
+            this.radioButtonUniquePerCallList.Name = "radioButtonUniquePerCallList";
+            this.radioButtonUniquePerCallList.Size = new System.Drawing.Size(166, 17);
+            this.radioButtonUniquePerCallList.TabIndex = 1;
+            this.radioButtonUniquePerCallList.TabStop = true;
+            this.radioButtonUniquePerCallList.Text = "Phones are unique per call list";
+            this.radioButtonUniquePerCallList.UseVisualStyleBackColor = true;
             // 
             // radioButtonNoRestriction
             // 
@@ -226,9 +226,9 @@ namespace DialerClient
         public System.Windows.Forms.ComboBox comboBoxCampaign;
         public System.Windows.Forms.ComboBox comboBoxExternalReference;
         private System.Windows.Forms.GroupBox groupBoxPhoneRestriction;
-        public System.Windows.Forms.RadioButton radioButtonUnigue;
-        public System.Windows.Forms.RadioButton radioButtonUniguePerCampaign;
-        public System.Windows.Forms.RadioButton radioButtonUniguePerCallList;
+        public System.Windows.Forms.RadioButton radioButtonUnique;
+        public System.Windows.Forms.RadioButton radioButtonUniquePerCampaign;
+        public System.Windows.Forms.RadioButton radioButtonUniquePerCallList;
         public System.Windows.Forms.RadioButton radioButtonNoRestriction;
         private System.Windows.Forms.ToolTip toolTipHint;
     }

@@ -49,7 +49,7 @@ namespace DialerClient.Tests
             Assert.Equal("A1", preview[0]["ColumnExternalId"]);
 
             Ui.Click(import, "buttonImport");
-            Ui.NewCallList("Csv list", campaign, "radioButtonUnigue");
+            Ui.NewCallList("Csv list", campaign, "radioButtonUnique");
             CheckImported("Csv list", campaign, new[] { "Invalid phone number: Mary - 555301000", "Duplicated phone number: Bob - 15553010001" }, 3);
 
             Assert.Contains("<importmapping>", File.ReadAllText("settings.xml"));
@@ -99,7 +99,7 @@ namespace DialerClient.Tests
             Assert.Contains("<password>dialer123</password>", File.ReadAllText("settings.xml"));
 
             Ui.Click(import, "buttonImport");
-            Ui.NewCallList("Db list", campaign, "radioButtonUnigue");
+            Ui.NewCallList("Db list", campaign, "radioButtonUnique");
             Assert.Contains(";city=Reno x1 and a very l;state=", Ui.WaitServer("import_calllist$Db list", 30));
             CheckImported("Db list", campaign, new[] { "Invalid phone number: Tom - 555401000", "Duplicated phone number: Sue - 15554010001" }, 2);
             Assert.False(Ui.Run(() => Application.OpenForms.OfType<FormErrorReport>().Any()));
