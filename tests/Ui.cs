@@ -80,6 +80,8 @@ namespace DialerClient.Tests
             string exe = Directory.GetFiles(Path.Combine(root, "stubs/DialerServer/bin"), "DialerServer.exe", SearchOption.AllDirectories).First();
             server = new Process { StartInfo = new ProcessStartInfo("mono", exe) { UseShellExecute = false, RedirectStandardOutput = true } };
             server.OutputDataReceived += (s, e) => { lock (serverOutput) { if (e.Data != null) serverOutput.Add(e.Data); } };
+            // A restarted stand-in must print its own "listening".
+            ClearServerOutput();
             server.Start();
             server.BeginOutputReadLine();
             WaitServer("listening");
